@@ -359,8 +359,8 @@ namespace HouseAgentCS
                         dtStartDate.DateTime = Convert.ToDateTime(dsPayment.Tables[0].Rows[0]["StartDate"].ToString());
                         dtEndDate.DateTime = Convert.ToDateTime(dsPayment.Tables[0].Rows[0]["EndDate"].ToString());
                         txtTradeAmount.Value = Convert.ToDecimal(dsPayment.Tables[0].Rows[0]["Price"].ToString());
-                        nIndex = cbPaymode.FindString(dsPayment.Tables[0].Rows[0]["PayMode"].ToString());
-                        if (nIndex != -1) cbPaymode.SelectedIndex = nIndex;
+                        for (nIndex = 0; nIndex < cbPaymode.Items.Count; nIndex++)
+                            if (cbPaymode.Items[nIndex].DataValue.ToString() == dsPayment.Tables[0].Rows[0]["PayMode"].ToString()) cbPaymode.SelectedIndex = nIndex;
                         txtCustomerFee.Value = Convert.ToDecimal(dsPayment.Tables[0].Rows[0]["CustomerFee"].ToString());
                         txtHouseOwnerFee.Value = Convert.ToDecimal(dsPayment.Tables[0].Rows[0]["HOFee"].ToString());
                         txtSumFee.Value = Convert.ToDecimal(dsPayment.Tables[0].Rows[0]["DeductSumScale"].ToString());

@@ -216,7 +216,7 @@ namespace HouseAgentCS
 
                     txtPEEducation.Text = dtFacility.Rows[0]["PEEducation"].ToString();
                     txtPEMedical.Text = dtFacility.Rows[0]["PEMedical"].ToString();
-                    txtPEMedical.Text = dtFacility.Rows[0]["PEMarket"].ToString();
+                    txtPEMarket.Text = dtFacility.Rows[0]["PEMarket"].ToString();
                     txtPEPlaza.Text = dtFacility.Rows[0]["PEPlaza"].ToString();
                     txtPENurserySchool.Text = dtFacility.Rows[0]["PENurserySchool"].ToString();
                     txtPEBank.Text = dtFacility.Rows[0]["PEBank"].ToString();
