@@ -13,9 +13,11 @@ if [ ! -f "$CRT" ]; then
     cert-sync --quiet /etc/ssl/certs/ca-certificates.crt
 fi
 grep -qE "^127\.0\.0\.1\s+$HOST\s*$" /etc/hosts || echo "127.0.0.1 $HOST" >> /etc/hosts
+answers() { (exec 3<>/dev/tcp/127.0.0.1/25) 2>/dev/null; }
+answers && exit 0
 nohup /usr/bin/python3 "$(dirname "$0")/server.py" "$CRT" "$KEY" >/tmp/housemail-server.log 2>&1 &
 for i in $(seq 50); do
-    (exec 3<>/dev/tcp/127.0.0.1/25) 2>/dev/null && exit 0
+    answers && exit 0
     sleep 0.2
 done
 echo "mail server stand-in did not start, see /tmp/housemail-server.log" >&2
