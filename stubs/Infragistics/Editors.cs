@@ -93,6 +93,7 @@ namespace Infragistics.Win.UltraWinEditors
             ButtonsRight = new EditorButtonsCollection(this);
             box.TextChanged += (s, e) => OnTextChanged(e);
             Controls.Add(box);
+            SetStyle(ControlStyles.Selectable, false);
         }
 
         public UIElementBorderStyle BorderStyle { get; set; }
