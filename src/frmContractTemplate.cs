@@ -39,7 +39,8 @@ namespace HouseAgentCS
                         return;
                     }
 
-                    System.Diagnostics.Process.Start(gvData.SelectedRows[0].Cells["FullName"].Value.ToString());
+                    // 合同模板为 Word 文档，交给 winword.exe 打开
+                    System.Diagnostics.Process.Start("winword.exe", "\"" + gvData.SelectedRows[0].Cells["FullName"].Value + "\"");
                     break;
 
                 case "TBDelete":
