@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DBAssistant;
-using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Xunit;
 
