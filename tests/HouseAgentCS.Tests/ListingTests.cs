@@ -19,9 +19,8 @@ namespace HouseAgentCS.Tests
             TestDb.Reset();
             SQLAssistant.ExecuteNonQuery("INSERT INTO T_Options(Province,City) VALUES(@p0,@p1)", "440000", "440100");
             // As the login leaves them for the seeded account.
-            Type gp = typeof(frmHouseAdmin).Assembly.GetType("HouseAgentCS.GlobalParams");
-            gp.GetField("userID").SetValue(null, 1);
-            gp.GetField("employee").SetValue(null, "管理员");
+            GlobalParams.userID = 1;
+            GlobalParams.employee = "管理员";
             admin = new frmHouseAdmin();
         }
 
