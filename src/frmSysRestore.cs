@@ -39,7 +39,7 @@ namespace HouseAgentCS
                 MessageBox.Show(err.Message);
                 return;
             }
-            MessageBox.Show("备份成功！");
+            MessageBox.Show("恢复成功！");
             this.Close();
 
         }
