@@ -99,6 +99,7 @@ namespace Infragistics.Win.UltraWinEditors
         public EditorButtonsCollection ButtonsRight { get; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public bool Multiline { get { return box.Multiline; } set { box.Multiline = value; } }
+        public char PasswordChar { get { return box.PasswordChar; } set { box.PasswordChar = value; } }
         public bool ReadOnly { get { return box.ReadOnly; } set { box.ReadOnly = value; } }
         public ScrollBars Scrollbars { get { return box.ScrollBars; } set { box.ScrollBars = value; } }
         public override string Text { get { return box.Text; } set { box.Text = value ?? ""; } }
@@ -127,6 +128,7 @@ namespace Infragistics.Win.UltraWinEditors
         {
             box.SelectedIndexChanged += (s, e) => CheckSelection();
             Items.ItemAdded += item => box.Items.Add(item);
+            Items.Cleared += () => { box.Items.Clear(); CheckSelection(); };
             Controls.Add(box);
         }
 

@@ -128,8 +128,9 @@ namespace Infragistics.Win
     {
         private readonly List<ValueListItem> items = new List<ValueListItem>();
 
-        // Items are only ever appended, so owners follow the list through this one event.
+        // Owners follow the list through these events (only UltraComboEditor's lists get cleared).
         internal event Action<ValueListItem> ItemAdded;
+        internal event Action Cleared;
 
         internal ValueListItemsCollection() { }
 
@@ -141,6 +142,12 @@ namespace Infragistics.Win
             ValueListItem item = new ValueListItem { DataValue = dataValue, DisplayText = displayText };
             Append(item);
             return item;
+        }
+
+        public void Clear()
+        {
+            items.Clear();
+            Cleared?.Invoke();
         }
 
         public void AddRange(ValueListItem[] items)

@@ -16,6 +16,8 @@ namespace HouseAgentCS.Tests
 
         static T Find<T>(Control f, string name) where T : Control { return (T)f.Controls.Find(name, true)[0]; }
         static void Click(Control f, string name) { ((IButtonControl)f.Controls.Find(name, true)[0]).PerformClick(); }
+        // Clicks a dialog's button that shows one message box, answers it and returns its text.
+        static string ClickMessage(Control f, string name) { return Ui.Answer(() => Click(f, name), Ui.OK).Single(); }
         static void Set(Control f, string name, string text) { Find<Control>(f, name).Text = text; }
         static UltraComboEditor Combo(Control f, string name) { return Find<UltraComboEditor>(f, name); }
         static string Cell(DataGridViewRow row, string column) { return row.Cells[column].Value.ToString(); }
@@ -59,18 +61,19 @@ namespace HouseAgentCS.Tests
         public void PasswordChangesOnlyWithTheRightOldOneAndAMatchingConfirm()
         {
             typeof(frmAlterPwd).Assembly.GetType("HouseAgentCS.GlobalParams").GetField("userID").SetValue(null, 1);
+            List<string> texts = new List<string>();
             List<string> stored = new List<string>();
-            List<string> texts = Ui.Answer(() => new frmAlterPwd().ShowDialog(), f =>
+            Ui.Answer(() => new frmAlterPwd().ShowDialog(), f =>
             {
                 Set(f, "txtOldPwd", "wrong"); Set(f, "txtNewPwd", "new1"); Set(f, "txtConfirmPwd", "new1");
-                Click(f, "btnOK");
+                texts.Add(ClickMessage(f, "btnOK"));
                 stored.Add(Scalar("SELECT Password FROM T_User WHERE ID=1"));
                 Set(f, "txtOldPwd", "admin"); Set(f, "txtConfirmPwd", "new2");
-                Click(f, "btnOK");
+                texts.Add(ClickMessage(f, "btnOK"));
                 stored.Add(Scalar("SELECT Password FROM T_User WHERE ID=1"));
                 Set(f, "txtConfirmPwd", "new1");
-                Click(f, "btnOK");
-            }, Ui.OK, Ui.OK, Ui.OK);
+                texts.Add(ClickMessage(f, "btnOK"));
+            });
             Assert.Equal(new[] { "原密码错误！", "两次输入的新密码不一致！", "密码修改成功！" }, texts);
             Assert.Equal(new[] { "admin", "admin" }, stored);
             Assert.Equal("new1", Scalar("SELECT Password FROM T_User WHERE ID=1"));
@@ -82,22 +85,24 @@ namespace HouseAgentCS.Tests
             string bak = Path.Combine(Path.GetTempPath(), "issue5-backup.mdb");
             File.Delete(bak);
             SQLAssistant.Execute("SELECT ID FROM T_Group");
-            List<string> texts = Ui.Answer(() => new frmSysBackup().ShowDialog(), f =>
+            List<string> texts = new List<string>();
+            Ui.Answer(() => new frmSysBackup().ShowDialog(), f =>
             {
-                Click(f, "btnBackup");
+                texts.Add(ClickMessage(f, "btnBackup"));
                 Set(f, "txtPath", bak);
-                Click(f, "btnBackup");
-            }, Ui.OK, Ui.OK);
+                texts.Add(ClickMessage(f, "btnBackup"));
+            });
             Assert.Equal(new[] { "请指定备份文件路径！", "备份成功！" }, texts);
             Assert.Equal(File.ReadAllBytes(TestDb.Path), File.ReadAllBytes(bak));
 
             SQLAssistant.ExecuteNonQuery("INSERT INTO T_Group(Name) VALUES('临时组')");
-            texts = Ui.Answer(() => new frmSysRestore().ShowDialog(), f =>
+            string text = null;
+            Ui.Answer(() => new frmSysRestore().ShowDialog(), f =>
             {
                 Set(f, "txtPath", bak);
-                Click(f, "btnRestore");
-            }, Ui.OK);
-            Assert.Equal(new[] { "恢复成功！" }, texts);
+                text = ClickMessage(f, "btnRestore");
+            });
+            Assert.Equal("恢复成功！", text);
             Assert.Null(Scalar("SELECT ID FROM T_Group WHERE Name='临时组'"));
         }
 
@@ -152,13 +157,14 @@ namespace HouseAgentCS.Tests
             Func<string> names = () => string.Join(" ", gvData.Rows.Cast<DataGridViewRow>().Select(r => Cell(r, "gvDataName")));
             Assert.Equal("正常 成交 保留 失效", names());
 
-            List<string> texts = Ui.Answer(() => Click(info, "btnAdd"), f =>
+            string text = null;
+            Ui.Answer(() => Click(info, "btnAdd"), f =>
             {
-                Click(f, "btnOK");
+                text = ClickMessage(f, "btnOK");
                 Set(f, "txtName", "待定");
                 Click(f, "btnOK");
-            }, Ui.OK);
-            Assert.Equal(new[] { "请输入子项名称！" }, texts);
+            });
+            Assert.Equal("请输入子项名称！", text);
             Assert.Equal("正常 成交 保留 失效 待定", names());
             Assert.Equal("9 5", Scalar("SELECT BaseID||' '||COrder FROM T_BaseDetail WHERE Name='待定'"));
 
