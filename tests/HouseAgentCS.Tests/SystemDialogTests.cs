@@ -60,7 +60,7 @@ namespace HouseAgentCS.Tests
         [Fact]
         public void PasswordChangesOnlyWithTheRightOldOneAndAMatchingConfirm()
         {
-            typeof(frmAlterPwd).Assembly.GetType("HouseAgentCS.GlobalParams").GetField("userID").SetValue(null, 1);
+            GlobalParams.userID = 1;
             List<string> texts = new List<string>();
             List<string> stored = new List<string>();
             Ui.Answer(() => new frmAlterPwd().ShowDialog(), f =>
