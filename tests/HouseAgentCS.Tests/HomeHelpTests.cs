@@ -1,0 +1,85 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace HouseAgentCS.Tests
+{
+    public class HomeHelpTests
+    {
+        public HomeHelpTests() { TestDb.Reset(); }
+
+        static Control Find(Control form, string name)
+        {
+            return form.Controls.Find(name, true)[0];
+        }
+
+        [Fact]
+        public void WorkbenchGreetsTheSignedInEmployee()
+        {
+            GlobalParams.employee = "管理员";
+            GlobalParams.loginTime = "9:30";
+            using (Form host = new Form())
+            {
+                // As frmMain embeds it in PanelMain.
+                frmIndex page = new frmIndex();
+                page.TopLevel = false;
+                page.Dock = DockStyle.Fill;
+                page.Show();
+                host.Controls.Add(page);
+                host.Show();
+                Assert.Equal("欢迎您，管理员！", Find(page, "lblWelcome").Text);
+                Assert.Equal("登录时间：9:30", Find(page, "lblLoginTime").Text);
+            }
+        }
+
+        [Fact]
+        public void BuyServiceLinkOpensTheVendorPage()
+        {
+            // A fake desktop opener first on PATH, then the program's host-program stand-ins.
+            string dir = Path.Combine(Path.GetTempPath(), "HomeHelpTests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string opened = Path.Combine(dir, "opened.txt");
+            File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\necho \"$1\" > '" + opened + ".part' && mv '" + opened + ".part' '" + opened + "'\n");
+            Process.Start("chmod", "+x '" + Path.Combine(dir, "xdg-open") + "'").WaitForExit();
+            string stubs = Path.GetFullPath(Path.Combine(Application.StartupPath, "../../../../../stubs/HostPrograms"));
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", dir + ":" + stubs + ":" + path);
+            try
+            {
+                Ui.Answer(() => new frmIndexBuyService().ShowDialog(), f =>
+                {
+                    LinkLabel link = (LinkLabel)Find(f, "lnkVendor");
+                    typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                    ((Button)Find(f, "btnClose")).PerformClick();
+                });
+                for (int i = 0; i < 50 && !File.Exists(opened); i++) Thread.Sleep(100);
+                Assert.Equal("http://www.vendor-site.example/HouseAgent/Index.htm", File.ReadAllText(opened).Trim());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void AboutShowsTheProductNameAndVersion()
+        {
+            string name = null, version = null;
+            Ui.Answer(() => new frmAbout().ShowDialog(), f =>
+            {
+                name = Find(f, "lblProductName").Text;
+                version = Find(f, "lblVersion").Text;
+                ((Button)Find(f, "btnOK")).PerformClick();
+            });
+            Assert.False(string.IsNullOrEmpty(name));
+            Assert.Equal(Application.ProductName, name);
+            Assert.Equal("版本：" + Application.ProductVersion, version);
+        }
+    }
+}
