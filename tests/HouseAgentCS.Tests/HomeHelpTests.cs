@@ -20,8 +20,14 @@ namespace HouseAgentCS.Tests
         [Fact]
         public void WorkbenchGreetsTheSignedInEmployee()
         {
-            GlobalParams.employee = "管理员";
-            GlobalParams.loginTime = "9:30";
+            string before = DateTime.Now.ToShortTimeString();
+            Ui.Answer(() => new frmLogin().ShowDialog(), f =>
+            {
+                Find(f, "txtAccount").Text = "admin";
+                Find(f, "txtPassword").Text = "admin";
+                ((Button)Find(f, "btnOK")).PerformClick();
+            });
+            string after = DateTime.Now.ToShortTimeString();
             using (Form host = new Form())
             {
                 // As frmMain embeds it in PanelMain.
@@ -32,7 +38,7 @@ namespace HouseAgentCS.Tests
                 host.Controls.Add(page);
                 host.Show();
                 Assert.Equal("欢迎您，管理员！", Find(page, "lblWelcome").Text);
-                Assert.Equal("登录时间：9:30", Find(page, "lblLoginTime").Text);
+                Assert.Contains(Find(page, "lblLoginTime").Text, new[] { "登录时间：" + before, "登录时间：" + after });
             }
         }
 
