@@ -32,7 +32,7 @@ namespace HouseAgentCS
             this.btnCancel = new Infragistics.Win.Misc.UltraButton();
             this.btnOK = new Infragistics.Win.Misc.UltraButton();
             this.txtAccount = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-            this.txtPassword = new System.Windows.Forms.TextBox();
+            this.txtPassword = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraFormManager1 = new Infragistics.Win.UltraWinForm.UltraFormManager(this.components);
@@ -42,6 +42,7 @@ namespace HouseAgentCS
             this._frmLogin_UltraFormManager_Dock_Area_Top = new Infragistics.Win.UltraWinForm.UltraFormDockArea();
             this._frmLogin_UltraFormManager_Dock_Area_Bottom = new Infragistics.Win.UltraWinForm.UltraFormDockArea();
             ((System.ComponentModel.ISupportInitialize)(this.txtAccount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPassword)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraFormManager1)).BeginInit();
             this.frmLogin_Fill_Panel.ClientArea.SuspendLayout();
             this.frmLogin_Fill_Panel.SuspendLayout();
@@ -147,6 +148,7 @@ namespace HouseAgentCS
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "用户登录";
             ((System.ComponentModel.ISupportInitialize)(this.txtAccount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPassword)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraFormManager1)).EndInit();
             this.frmLogin_Fill_Panel.ClientArea.ResumeLayout(false);
             this.frmLogin_Fill_Panel.ClientArea.PerformLayout();
@@ -160,7 +162,7 @@ namespace HouseAgentCS
         private Infragistics.Win.Misc.UltraButton btnCancel;
         private Infragistics.Win.Misc.UltraButton btnOK;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor txtAccount;
-        private System.Windows.Forms.TextBox txtPassword;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtPassword;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
         private Infragistics.Win.UltraWinForm.UltraFormManager ultraFormManager1;
