@@ -32,6 +32,17 @@ namespace Infragistics.Win.UltraWinToolbars
         public static ResourceCustomizer Customizer { get; } = new ResourceCustomizer();
     }
 
+    // Mono misses the mouse leaving a button while a dialog that its click opened is up, so the
+    // button would stay lit: it leaves by hand after the click.
+    internal class ToolButton : Button
+    {
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            OnMouseLeave(EventArgs.Empty);
+        }
+    }
+
     public class ToolClickEventArgs : EventArgs
     {
         internal ToolClickEventArgs(ToolBase tool) { Tool = tool; }
@@ -98,7 +109,7 @@ namespace Infragistics.Win.UltraWinToolbars
         // ToolStrip text boxes get no width, so the rows are made of ordinary controls.)
         internal virtual Control CreateControl()
         {
-            Button b = new Button { Text = Caption, FlatStyle = FlatStyle.Flat, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
+            Button b = new ToolButton { Text = Caption, FlatStyle = FlatStyle.Flat, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
             b.FlatAppearance.BorderSize = 0;
             b.FlatAppearance.MouseOverBackColor = Color.FromArgb(255, 231, 162);
             Image image = GetImage(false);
@@ -542,7 +553,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
         private static Button LargeButton(ToolBase t)
         {
-            Button b = new Button { Name = t.Key, Tag = t, Text = t.Caption, FlatStyle = FlatStyle.Flat };
+            Button b = new ToolButton { Name = t.Key, Tag = t, Text = t.Caption, FlatStyle = FlatStyle.Flat };
             b.FlatAppearance.BorderSize = 0;
             b.FlatAppearance.MouseOverBackColor = Color.FromArgb(255, 231, 162);
             Image image = t.GetImage(true);
