@@ -32,10 +32,17 @@ namespace Infragistics.Win.UltraWinToolbars
         public static ResourceCustomizer Customizer { get; } = new ResourceCustomizer();
     }
 
-    // Mono misses the mouse leaving a button while a dialog that its click opened is up, so the
-    // button would stay lit: it leaves by hand after the click.
+    // A tool shown as a flat button, lit while the mouse is over it. Mono misses the mouse leaving
+    // while a dialog that the click opened is up, so the button leaves by hand after the click.
     internal class ToolButton : Button
     {
+        internal ToolButton()
+        {
+            FlatStyle = FlatStyle.Flat;
+            FlatAppearance.BorderSize = 0;
+            FlatAppearance.MouseOverBackColor = Color.FromArgb(255, 231, 162);
+        }
+
         protected override void OnClick(EventArgs e)
         {
             base.OnClick(e);
@@ -109,9 +116,7 @@ namespace Infragistics.Win.UltraWinToolbars
         // ToolStrip text boxes get no width, so the rows are made of ordinary controls.)
         internal virtual Control CreateControl()
         {
-            Button b = new ToolButton { Text = Caption, FlatStyle = FlatStyle.Flat, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
-            b.FlatAppearance.BorderSize = 0;
-            b.FlatAppearance.MouseOverBackColor = Color.FromArgb(255, 231, 162);
+            Button b = new ToolButton { Text = Caption, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
             Image image = GetImage(false);
             if (image != null)
             {
@@ -553,9 +558,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
         private static Button LargeButton(ToolBase t)
         {
-            Button b = new ToolButton { Name = t.Key, Tag = t, Text = t.Caption, FlatStyle = FlatStyle.Flat };
-            b.FlatAppearance.BorderSize = 0;
-            b.FlatAppearance.MouseOverBackColor = Color.FromArgb(255, 231, 162);
+            Button b = new ToolButton { Name = t.Key, Tag = t, Text = t.Caption };
             Image image = t.GetImage(true);
             if (image != null)
             {
