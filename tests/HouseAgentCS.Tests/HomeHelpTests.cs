@@ -12,20 +12,15 @@ namespace HouseAgentCS.Tests
     {
         public HomeHelpTests() { TestDb.Reset(); }
 
-        static Control Find(Control form, string name)
-        {
-            return form.Controls.Find(name, true)[0];
-        }
-
         [Fact]
         public void WorkbenchGreetsTheSignedInEmployee()
         {
             string before = DateTime.Now.ToShortTimeString();
             Ui.Answer(() => new frmLogin().ShowDialog(), f =>
             {
-                Find(f, "txtAccount").Text = "admin";
-                Find(f, "txtPassword").Text = "admin";
-                ((Button)Find(f, "btnOK")).PerformClick();
+                Ui.Find<Control>(f, "txtAccount").Text = "admin";
+                Ui.Find<Control>(f, "txtPassword").Text = "admin";
+                Ui.Click(f, "btnOK");
             });
             string after = DateTime.Now.ToShortTimeString();
             using (Form host = new Form())
@@ -37,8 +32,8 @@ namespace HouseAgentCS.Tests
                 page.Show();
                 host.Controls.Add(page);
                 host.Show();
-                Assert.Equal("欢迎您，管理员！", Find(page, "lblWelcome").Text);
-                Assert.Contains(Find(page, "lblLoginTime").Text, new[] { "登录时间：" + before, "登录时间：" + after });
+                Assert.Equal("欢迎您，管理员！", Ui.Find<Control>(page, "lblWelcome").Text);
+                Assert.Contains(Ui.Find<Control>(page, "lblLoginTime").Text, new[] { "登录时间：" + before, "登录时间：" + after });
             }
         }
 
@@ -58,10 +53,10 @@ namespace HouseAgentCS.Tests
             {
                 Ui.Answer(() => new frmIndexBuyService().ShowDialog(), f =>
                 {
-                    LinkLabel link = (LinkLabel)Find(f, "lnkVendor");
+                    LinkLabel link = (LinkLabel)Ui.Find<Control>(f, "lnkVendor");
                     typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
                         .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
-                    ((Button)Find(f, "btnClose")).PerformClick();
+                    Ui.Click(f, "btnClose");
                 });
                 for (int i = 0; i < 50 && !File.Exists(opened); i++) Thread.Sleep(100);
                 Assert.Equal("http://www.vendor-site.example/HouseAgent/Index.htm", File.ReadAllText(opened).Trim());
@@ -79,9 +74,9 @@ namespace HouseAgentCS.Tests
             string name = null, version = null;
             Ui.Answer(() => new frmAbout().ShowDialog(), f =>
             {
-                name = Find(f, "lblProductName").Text;
-                version = Find(f, "lblVersion").Text;
-                ((Button)Find(f, "btnOK")).PerformClick();
+                name = Ui.Find<Control>(f, "lblProductName").Text;
+                version = Ui.Find<Control>(f, "lblVersion").Text;
+                Ui.Click(f, "btnOK");
             });
             Assert.False(string.IsNullOrEmpty(name));
             Assert.Equal(Application.ProductName, name);

@@ -20,20 +20,7 @@ namespace HouseAgentCS.Tests
             foreach (Control x in c.Controls) { yield return x; foreach (Control y in All(x)) yield return y; }
         }
 
-        static T C<T>(Control f, string name) where T : Control
-        {
-            return (T)f.Controls.Find(name, true)[0];
-        }
-
-        // Clicks the toolbar tool whose key is given, as rendered by the stand-in.
-        static void Tool(Form f, string key)
-        {
-            ToolStripItem item = All(f).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).FirstOrDefault(i => i.Name == key);
-            if (item != null) item.PerformClick();
-            else All(f).OfType<Button>().First(b => b.Name == key).PerformClick();
-        }
-
-        static DataGridView Grid(Form f) { return C<DataGridView>(f, "gvData"); }
+        static DataGridView Grid(Form f) { return Ui.Find<DataGridView>(f, "gvData"); }
 
         static void Select(Form f, int row)
         {
@@ -47,7 +34,7 @@ namespace HouseAgentCS.Tests
             return string.Join("|", dt.Columns.Cast<DataColumn>().Where(c => !skip.Contains(c.ColumnName)).Select(c => c.ColumnName + "=" + dt.Rows[0][c]));
         }
 
-        static void Save(Form f) { C<UltraButton>(f, "btnSave").PerformClick(); }
+        static void Save(Form f) { Ui.Find<UltraButton>(f, "btnSave").PerformClick(); }
 
         [Fact]
         public void CustomerAddedShowsEditsKeepingEveryFieldAndDeletes()
@@ -56,32 +43,32 @@ namespace HouseAgentCS.Tests
             frmCustomerAdmin page = new frmCustomerAdmin();
             page.Show();
 
-            Ui.Answer(() => Tool(page, "TBCustomerAdd"), f =>
+            Ui.Answer(() => Ui.Click(page, "TBCustomerAdd"), f =>
             {
-                C<UltraTextEditor>(f, "txtName").Text = "王五";
-                C<UltraTextEditor>(f, "txtTelephone").Text = "020-1234";
-                C<UltraTextEditor>(f, "txtHandphone").Text = "139001";
-                C<UltraTextEditor>(f, "txtPersonDesc").Text = "周末看房";
-                C<UltraOptionSet>(f, "rbHouseUse").CheckedIndex = 2;
-                C<UltraComboEditor>(f, "cbPerson").SelectedIndex = 0;
-                C<UltraComboEditor>(f, "cbHouseSrc").SelectedIndex = 1;
-                C<UltraComboEditor>(f, "cbHouseState").SelectedIndex = 2;
-                C<UltraComboEditor>(f, "cbCity").SelectedIndex = 2;
-                C<UltraComboEditor>(f, "cbHouseType").SelectedIndex = 2;
-                C<UltraComboEditor>(f, "cbProperty").SelectedIndex = 1;
-                C<UltraComboEditor>(f, "cbFitment").SelectedIndex = 2;
-                C<UltraComboEditor>(f, "cbShareReq").SelectedIndex = 1;
-                C<UltraTextEditor>(f, "txtAddress").Text = "天河北路";
-                C<UltraNumericEditor>(f, "txtArea").Value = 85.5;
-                C<UltraNumericEditor>(f, "txtFloor").Value = 3;
-                C<UltraNumericEditor>(f, "txtFloorSum").Value = 18;
-                C<UltraCurrencyEditor>(f, "txtPrice").Value = 2500m;
-                C<UltraNumericEditor>(f, "txtBuildYear").Value = 2005;
-                C<UltraTextEditor>(f, "txtRequire").Text = "近地铁";
-                C<UltraTextEditor>(f, "txtHouseMemo").Text = "朝南";
-                C<UltraCheckEditor>(f, "chkKitchen").Checked = true;
-                C<UltraCheckEditor>(f, "chkTV").Checked = true;
-                C<UltraTextEditor>(f, "txtFacilityOther").Text = "带车位";
+                Ui.Find<UltraTextEditor>(f, "txtName").Text = "王五";
+                Ui.Find<UltraTextEditor>(f, "txtTelephone").Text = "020-1234";
+                Ui.Find<UltraTextEditor>(f, "txtHandphone").Text = "139001";
+                Ui.Find<UltraTextEditor>(f, "txtPersonDesc").Text = "周末看房";
+                Ui.Find<UltraOptionSet>(f, "rbHouseUse").CheckedIndex = 2;
+                Ui.Find<UltraComboEditor>(f, "cbPerson").SelectedIndex = 0;
+                Ui.Find<UltraComboEditor>(f, "cbHouseSrc").SelectedIndex = 1;
+                Ui.Find<UltraComboEditor>(f, "cbHouseState").SelectedIndex = 2;
+                Ui.Find<UltraComboEditor>(f, "cbCity").SelectedIndex = 2;
+                Ui.Find<UltraComboEditor>(f, "cbHouseType").SelectedIndex = 2;
+                Ui.Find<UltraComboEditor>(f, "cbProperty").SelectedIndex = 1;
+                Ui.Find<UltraComboEditor>(f, "cbFitment").SelectedIndex = 2;
+                Ui.Find<UltraComboEditor>(f, "cbShareReq").SelectedIndex = 1;
+                Ui.Find<UltraTextEditor>(f, "txtAddress").Text = "天河北路";
+                Ui.Find<UltraNumericEditor>(f, "txtArea").Value = 85.5;
+                Ui.Find<UltraNumericEditor>(f, "txtFloor").Value = 3;
+                Ui.Find<UltraNumericEditor>(f, "txtFloorSum").Value = 18;
+                Ui.Find<UltraCurrencyEditor>(f, "txtPrice").Value = 2500m;
+                Ui.Find<UltraNumericEditor>(f, "txtBuildYear").Value = 2005;
+                Ui.Find<UltraTextEditor>(f, "txtRequire").Text = "近地铁";
+                Ui.Find<UltraTextEditor>(f, "txtHouseMemo").Text = "朝南";
+                Ui.Find<UltraCheckEditor>(f, "chkKitchen").Checked = true;
+                Ui.Find<UltraCheckEditor>(f, "chkTV").Checked = true;
+                Ui.Find<UltraTextEditor>(f, "txtFacilityOther").Text = "带车位";
                 Save(f);
             });
             Assert.Single(Grid(page).Rows.Cast<DataGridViewRow>());
@@ -92,9 +79,9 @@ namespace HouseAgentCS.Tests
             string house = Row("SELECT * FROM T_House", "FillTime", "Filler");
             string facility = Row("SELECT * FROM T_HouseFacility");
             Select(page, 0);
-            Ui.Answer(() => Tool(page, "TBCustomerEdit"), f =>
+            Ui.Answer(() => Ui.Click(page, "TBCustomerEdit"), f =>
             {
-                C<UltraTextEditor>(f, "txtName").Text = "王五一";
+                Ui.Find<UltraTextEditor>(f, "txtName").Text = "王五一";
                 Save(f);
             });
             Assert.Equal(house, Row("SELECT * FROM T_House", "FillTime", "Filler"));
@@ -103,7 +90,7 @@ namespace HouseAgentCS.Tests
             Assert.Equal("王五一", Grid(page).Rows[0].Cells["gcCustomer"].Value);
 
             Select(page, 0);
-            Ui.Answer(() => Tool(page, "TBCustomerDelete"), Ui.Yes);
+            Ui.Answer(() => Ui.Click(page, "TBCustomerDelete"), Ui.Yes);
             Assert.Empty(Grid(page).Rows.Cast<DataGridViewRow>());
             Assert.Equal(0L, SQLAssistant.Execute("SELECT (SELECT COUNT(*) FROM T_House)+(SELECT COUNT(*) FROM T_HouseFacility)+(SELECT COUNT(*) FROM T_Customer) AS N").Tables[0].Rows[0]["N"]);
         }
@@ -114,22 +101,22 @@ namespace HouseAgentCS.Tests
             frmEmployeeAdmin page = new frmEmployeeAdmin();
             page.Show();
 
-            Ui.Answer(() => Tool(page, "TBEmployeeAdd"), f =>
+            Ui.Answer(() => Ui.Click(page, "TBEmployeeAdd"), f =>
             {
-                C<UltraTextEditor>(f, "txtCode").Text = "0002";
-                C<UltraTextEditor>(f, "txtName").Text = "李雷";
-                C<UltraComboEditor>(f, "cbSex").SelectedIndex = 1;
-                C<UltraTextEditor>(f, "txtIDCard").Text = "440106199005060011";
-                C<UltraComboEditor>(f, "cbDegree").SelectedIndex = 2;
-                C<UltraComboEditor>(f, "cbMarital").SelectedIndex = 1;
-                C<UltraTextEditor>(f, "txtTele").Text = "13800";
-                C<UltraTextEditor>(f, "txtMSN").Text = "li@msn";
-                C<UltraTextEditor>(f, "txtQQ").Text = "10001";
-                C<UltraDateTimeEditor>(f, "dtBirthDate").DateTime = new DateTime(1990, 5, 6);
-                C<UltraTextEditor>(f, "txtNativePlace").Text = "广州";
-                C<UltraDateTimeEditor>(f, "dtEnterDate").DateTime = new DateTime(2020, 3, 4);
-                C<UltraTextEditor>(f, "txtAddress").Text = "天河区";
-                C<UltraTextEditor>(f, "txtMemo").Text = "新人";
+                Ui.Find<UltraTextEditor>(f, "txtCode").Text = "0002";
+                Ui.Find<UltraTextEditor>(f, "txtName").Text = "李雷";
+                Ui.Find<UltraComboEditor>(f, "cbSex").SelectedIndex = 1;
+                Ui.Find<UltraTextEditor>(f, "txtIDCard").Text = "440106199005060011";
+                Ui.Find<UltraComboEditor>(f, "cbDegree").SelectedIndex = 2;
+                Ui.Find<UltraComboEditor>(f, "cbMarital").SelectedIndex = 1;
+                Ui.Find<UltraTextEditor>(f, "txtTele").Text = "13800";
+                Ui.Find<UltraTextEditor>(f, "txtMSN").Text = "li@msn";
+                Ui.Find<UltraTextEditor>(f, "txtQQ").Text = "10001";
+                Ui.Find<UltraDateTimeEditor>(f, "dtBirthDate").DateTime = new DateTime(1990, 5, 6);
+                Ui.Find<UltraTextEditor>(f, "txtNativePlace").Text = "广州";
+                Ui.Find<UltraDateTimeEditor>(f, "dtEnterDate").DateTime = new DateTime(2020, 3, 4);
+                Ui.Find<UltraTextEditor>(f, "txtAddress").Text = "天河区";
+                Ui.Find<UltraTextEditor>(f, "txtMemo").Text = "新人";
                 Save(f);
             });
             Assert.Equal(2, Grid(page).Rows.Count);
@@ -137,11 +124,11 @@ namespace HouseAgentCS.Tests
 
             string employee = Row("SELECT * FROM T_Employee WHERE ID=2");
             Select(page, 1);
-            Ui.Answer(() => Tool(page, "TBEmployeeEdit"), f => Save(f));
+            Ui.Answer(() => Ui.Click(page, "TBEmployeeEdit"), f => Save(f));
             Assert.Equal(employee, Row("SELECT * FROM T_Employee WHERE ID=2"));
 
             Select(page, 1);
-            Ui.Answer(() => Tool(page, "TBEmployeeDelete"), Ui.Yes);
+            Ui.Answer(() => Ui.Click(page, "TBEmployeeDelete"), Ui.Yes);
             Assert.Single(Grid(page).Rows.Cast<DataGridViewRow>());
             Assert.Empty(SQLAssistant.Execute("SELECT ID FROM T_Employee WHERE ID=2").Tables[0].Rows);
         }
@@ -155,7 +142,7 @@ namespace HouseAgentCS.Tests
             page.Show();
 
             Select(page, 1);
-            List<string> texts = Ui.Answer(() => Tool(page, "TBEmployeeDelete"), Ui.Yes, Ui.OK);
+            List<string> texts = Ui.Answer(() => Ui.Click(page, "TBEmployeeDelete"), Ui.Yes, Ui.OK);
             Assert.Contains("无法删除", texts[1]);
             Assert.Equal(2, Grid(page).Rows.Count);
             Assert.Single(SQLAssistant.Execute("SELECT ID FROM T_Employee WHERE ID=2").Tables[0].Rows);
@@ -171,7 +158,7 @@ namespace HouseAgentCS.Tests
             frmContractTemplate page = new frmContractTemplate();
             page.Show();
 
-            Ui.Answer(() => Tool(page, "TBNew"), f =>
+            Ui.Answer(() => Ui.Click(page, "TBNew"), f =>
             {
                 All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
                 f.AcceptButton.PerformClick();
@@ -180,7 +167,7 @@ namespace HouseAgentCS.Tests
             Assert.True(File.Exists(Path.Combine(dir, "租赁合同.txt")));
 
             Select(page, 0);
-            Ui.Answer(() => Tool(page, "TBDelete"), Ui.Yes);
+            Ui.Answer(() => Ui.Click(page, "TBDelete"), Ui.Yes);
             Assert.Empty(Grid(page).Rows.Cast<DataGridViewRow>());
             Assert.False(File.Exists(Path.Combine(dir, "租赁合同.txt")));
         }

@@ -26,15 +26,6 @@ namespace HouseAgentCS.Tests
 
         public void Dispose() { admin.Dispose(); }
 
-        private static T F<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-        }
-
-        private static Control C(Control f, string name) { return f.Controls.Find(name, true)[0]; }
-
-        private static void Click(Control f, string name) { ((Button)C(f, name)).PerformClick(); }
-
         private static DataTable Q(string sql) { return SQLAssistant.Execute(sql).Tables[0]; }
 
         private static string Rows(string sql)
@@ -42,7 +33,7 @@ namespace HouseAgentCS.Tests
             return string.Join(";", Q(sql).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
         }
 
-        private DataGridView Grid { get { return F<DataGridView>(admin, "gvData"); } }
+        private DataGridView Grid { get { return Ui.Field<DataGridView>(admin, "gvData"); } }
 
         private string Cells(string column)
         {
@@ -72,25 +63,25 @@ namespace HouseAgentCS.Tests
         // 新增房源 with the dialog filled the way a clerk would.
         private void AddListing()
         {
-            Ui.Answer(() => Click(admin, "TBHouseAdd"), f =>
+            Ui.Answer(() => Ui.Click(admin, "TBHouseAdd"), f =>
             {
-                F<UltraTextEditor>(f, "txtName").Text = "张先生";
-                F<UltraTextEditor>(f, "txtHandphone").Text = "13900001111";
-                F<UltraTextEditor>(f, "txtAddress").Text = "天河路100号";
-                F<UltraComboEditor>(f, "cbHouseType").SelectedIndex = 2;     // 三室两厅
-                F<UltraComboEditor>(f, "cbCity").SelectedIndex = 2;          // 天河区
-                F<UltraComboEditor>(f, "cbHouseSrc").SelectedIndex = 1;      // 电话登记
-                F<UltraComboEditor>(f, "cbProperty").SelectedIndex = 1;      // 经济适用房
-                F<UltraComboEditor>(f, "cbFitment").SelectedIndex = 2;       // 精装修
-                F<UltraNumericEditor>(f, "txtArea").Value = 89;
-                F<UltraNumericEditor>(f, "txtFloor").Value = 5;
-                F<UltraNumericEditor>(f, "txtFloorSum").Value = 18;
-                F<UltraNumericEditor>(f, "txtBuildYear").Value = 2005;
-                F<UltraCurrencyEditor>(f, "txtPrice").Value = 120;
-                F<UltraCheckEditor>(f, "chkKitchen").Checked = true;
-                F<UltraTextEditor>(f, "txtPEMedical").Text = "中山医院";
-                F<UltraTextEditor>(f, "txtPEMarket").Text = "天河城";
-                Click(f, "btnSave");
+                Ui.Field<UltraTextEditor>(f, "txtName").Text = "张先生";
+                Ui.Field<UltraTextEditor>(f, "txtHandphone").Text = "13900001111";
+                Ui.Field<UltraTextEditor>(f, "txtAddress").Text = "天河路100号";
+                Ui.Field<UltraComboEditor>(f, "cbHouseType").SelectedIndex = 2;     // 三室两厅
+                Ui.Field<UltraComboEditor>(f, "cbCity").SelectedIndex = 2;          // 天河区
+                Ui.Field<UltraComboEditor>(f, "cbHouseSrc").SelectedIndex = 1;      // 电话登记
+                Ui.Field<UltraComboEditor>(f, "cbProperty").SelectedIndex = 1;      // 经济适用房
+                Ui.Field<UltraComboEditor>(f, "cbFitment").SelectedIndex = 2;       // 精装修
+                Ui.Field<UltraNumericEditor>(f, "txtArea").Value = 89;
+                Ui.Field<UltraNumericEditor>(f, "txtFloor").Value = 5;
+                Ui.Field<UltraNumericEditor>(f, "txtFloorSum").Value = 18;
+                Ui.Field<UltraNumericEditor>(f, "txtBuildYear").Value = 2005;
+                Ui.Field<UltraCurrencyEditor>(f, "txtPrice").Value = 120;
+                Ui.Field<UltraCheckEditor>(f, "chkKitchen").Checked = true;
+                Ui.Field<UltraTextEditor>(f, "txtPEMedical").Text = "中山医院";
+                Ui.Field<UltraTextEditor>(f, "txtPEMarket").Text = "天河城";
+                Ui.Click(f, "btnSave");
             });
         }
 
@@ -116,14 +107,14 @@ namespace HouseAgentCS.Tests
             string before = Rows(house) + Rows("SELECT * FROM T_HouseFacility");
             string shown = null;
             Select(0);
-            Ui.Answer(() => Click(admin, "TBHouseEdit"), f =>
+            Ui.Answer(() => Ui.Click(admin, "TBHouseEdit"), f =>
             {
                 shown = string.Join(",", new[] { "cbPerson", "cbHouseSrc", "cbHouseState", "cbCity", "cbHouseType", "cbProperty", "cbFitment", "cbShareReq", "cbFIInfo" }
-                    .Select(c => F<UltraComboEditor>(f, c).SelectedItem.DisplayText))
-                    + " " + F<UltraTextEditor>(f, "txtName").Text + " " + F<UltraTextEditor>(f, "txtPEMarket").Text;
-                F<UltraTextEditor>(f, "txtName").Text = "张伟";
-                F<UltraCurrencyEditor>(f, "txtPrice").Value = 118;
-                Click(f, "btnSave");
+                    .Select(c => Ui.Field<UltraComboEditor>(f, c).SelectedItem.DisplayText))
+                    + " " + Ui.Field<UltraTextEditor>(f, "txtName").Text + " " + Ui.Field<UltraTextEditor>(f, "txtPEMarket").Text;
+                Ui.Field<UltraTextEditor>(f, "txtName").Text = "张伟";
+                Ui.Field<UltraCurrencyEditor>(f, "txtPrice").Value = 118;
+                Ui.Click(f, "btnSave");
             });
 
             Assert.Equal("管理员,电话登记,正常,天河区,三室两厅,经济适用房,精装修,不限,精装修 张先生 天河城", shown);
@@ -138,7 +129,7 @@ namespace HouseAgentCS.Tests
             Show(0);
             AddListing();
             Select(0);
-            var texts = Ui.Answer(() => Click(admin, "TBHouseDelete"), Ui.Yes);
+            var texts = Ui.Answer(() => Ui.Click(admin, "TBHouseDelete"), Ui.Yes);
 
             Assert.Equal(new[] { "您确认删除该条信息吗？" }, texts);
             Assert.Equal("0 0", Q("SELECT ID FROM T_House").Rows.Count + " " + Q("SELECT ID FROM T_HomeOwner").Rows.Count);
@@ -161,8 +152,8 @@ namespace HouseAgentCS.Tests
                 {
                     page.SetFilterFlag(flag);
                     page.Show();
-                    Assert.Equal(groups[flag], string.Join(",", F<DataGridView>(page, "gvData").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["gcHouseNo"].Value).OrderBy(n => n))
-                        + " " + ((ComboBox)C(page, "TBHouseState")).Text);
+                    Assert.Equal(groups[flag], string.Join(",", Ui.Field<DataGridView>(page, "gvData").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["gcHouseNo"].Value).OrderBy(n => n))
+                        + " " + ((ComboBox)Ui.Find<Control>(page, "TBHouseState")).Text);
                 }
             }
 
@@ -177,13 +168,13 @@ namespace HouseAgentCS.Tests
         // Type and state by list index (0 全部), price bounds typed, unit 0 元 / 1 万, address text.
         private string Query(int type, int state, string min, string max, int unit, string addr)
         {
-            ((ComboBox)C(admin, "TBHouseType")).SelectedIndex = type;
-            ((ComboBox)C(admin, "TBHouseState")).SelectedIndex = state;
-            C(admin, "TBHouseTxtPriceMin").Text = min;
-            C(admin, "TBHouseTxtPriceMax").Text = max;
-            ((ComboBox)C(admin, "TBHousecbtPriceUnit")).SelectedIndex = unit;
-            C(admin, "TBHouseTxtAddr").Text = addr;
-            Click(admin, "TBHouseQueryBtn");
+            ((ComboBox)Ui.Find<Control>(admin, "TBHouseType")).SelectedIndex = type;
+            ((ComboBox)Ui.Find<Control>(admin, "TBHouseState")).SelectedIndex = state;
+            Ui.Find<Control>(admin, "TBHouseTxtPriceMin").Text = min;
+            Ui.Find<Control>(admin, "TBHouseTxtPriceMax").Text = max;
+            ((ComboBox)Ui.Find<Control>(admin, "TBHousecbtPriceUnit")).SelectedIndex = unit;
+            Ui.Find<Control>(admin, "TBHouseTxtAddr").Text = addr;
+            Ui.Click(admin, "TBHouseQueryBtn");
             return string.Join(",", Cells("gcHouseNo").Split(',').OrderBy(n => n));
         }
 
@@ -193,13 +184,13 @@ namespace HouseAgentCS.Tests
             House("H1", 0, 32, 13, 80, "天河路1号");
             Show(0);
             Select(0);
-            Ui.Answer(() => Click(admin, "TBHouseLost"), f => { F<UltraTextEditor>(f, "txtCause").Text = "业主暂不出售"; Click(f, "btnOK"); });
+            Ui.Answer(() => Ui.Click(admin, "TBHouseLost"), f => { Ui.Field<UltraTextEditor>(f, "txtCause").Text = "业主暂不出售"; Ui.Click(f, "btnOK"); });
             string lost = Cells("gcHouseState");
             Select(0);
-            Ui.Answer(() => Click(admin, "TBHouseKeep"), f => { F<UltraTextEditor>(f, "txtCause").Text = "客户已交定金"; Click(f, "btnOK"); });
+            Ui.Answer(() => Ui.Click(admin, "TBHouseKeep"), f => { Ui.Field<UltraTextEditor>(f, "txtCause").Text = "客户已交定金"; Ui.Click(f, "btnOK"); });
             string kept = Cells("gcHouseState");
             Select(0);
-            var texts = Ui.Answer(() => Click(admin, "TBHouseNormal"), Ui.Yes);
+            var texts = Ui.Answer(() => Ui.Click(admin, "TBHouseNormal"), Ui.Yes);
 
             Assert.Equal("失效 保留 正常", lost + " " + kept + " " + Cells("gcHouseState"));
             Assert.Equal(new[] { "您确认恢复该房源状态为正常吗？" }, texts);
@@ -214,20 +205,20 @@ namespace HouseAgentCS.Tests
             Show(0);
             Select(0);
             // Editing the contract of a listing that has none is refused.
-            var refused = Ui.Answer(() => Click(admin, "TBHouseEditContract"), Ui.OK);
+            var refused = Ui.Answer(() => Ui.Click(admin, "TBHouseEditContract"), Ui.OK);
 
             Select(0);
-            Ui.Answer(() => Click(admin, "TBHouseMake"), f =>
+            Ui.Answer(() => Ui.Click(admin, "TBHouseMake"), f =>
             {
-                F<UltraTextEditor>(f, "txtCustomerName").Text = "李四";
-                F<UltraTextEditor>(f, "txtCustomerTele").Text = "13700002222";
-                F<UltraCurrencyEditor>(f, "txtTradeAmount").Value = 800000;
-                F<UltraComboEditor>(f, "cbPaymode").SelectedIndex = 1;       // 按揭
-                F<UltraCurrencyEditor>(f, "txtCustomerFee").Value = 10000;
-                F<UltraCurrencyEditor>(f, "txtHouseOwnerFee").Value = 6000;
-                F<UltraNumericEditor>(f, "txtSumPercent").Value = 50;       // 8000 to share
-                Ui.Answer(() => Click(f, "btnAddPercent"), p => { F<UltraNumericEditor>(p, "txtPercent").Value = 25; Click(p, "btnOK"); });
-                Click(f, "btnOK");
+                Ui.Field<UltraTextEditor>(f, "txtCustomerName").Text = "李四";
+                Ui.Field<UltraTextEditor>(f, "txtCustomerTele").Text = "13700002222";
+                Ui.Field<UltraCurrencyEditor>(f, "txtTradeAmount").Value = 800000;
+                Ui.Field<UltraComboEditor>(f, "cbPaymode").SelectedIndex = 1;       // 按揭
+                Ui.Field<UltraCurrencyEditor>(f, "txtCustomerFee").Value = 10000;
+                Ui.Field<UltraCurrencyEditor>(f, "txtHouseOwnerFee").Value = 6000;
+                Ui.Field<UltraNumericEditor>(f, "txtSumPercent").Value = 50;       // 8000 to share
+                Ui.Answer(() => Ui.Click(f, "btnAddPercent"), p => { Ui.Field<UltraNumericEditor>(p, "txtPercent").Value = 25; Ui.Click(p, "btnOK"); });
+                Ui.Click(f, "btnOK");
             });
             string made = Cells("gcHouseState");
             const string contract = "SELECT c.Price,c.PayMode,c.CustomerFee,c.HOFee,c.DeductSumScale,t.Name,p.EmployeeID,p.PercentVal,p.PerAmount " +
@@ -236,17 +227,17 @@ namespace HouseAgentCS.Tests
 
             Select(0);
             string payMode = null;
-            Ui.Answer(() => Click(admin, "TBHouseEditContract"), f =>
+            Ui.Answer(() => Ui.Click(admin, "TBHouseEditContract"), f =>
             {
-                payMode = F<UltraComboEditor>(f, "cbPaymode").SelectedItem.DisplayText;
-                F<UltraTextEditor>(f, "txtCustomerName").Text = "李四";
-                F<UltraCurrencyEditor>(f, "txtTradeAmount").Value = 780000;
-                Click(f, "btnOK");
+                payMode = Ui.Field<UltraComboEditor>(f, "cbPaymode").SelectedItem.DisplayText;
+                Ui.Field<UltraTextEditor>(f, "txtCustomerName").Text = "李四";
+                Ui.Field<UltraCurrencyEditor>(f, "txtTradeAmount").Value = 780000;
+                Ui.Click(f, "btnOK");
             });
             string edited = Rows(contract);
 
             Select(0);
-            Ui.Answer(() => Click(admin, "TBHouseMakeDel"), f => Click(f, "btnOK"));
+            Ui.Answer(() => Ui.Click(admin, "TBHouseMakeDel"), f => Ui.Click(f, "btnOK"));
 
             Assert.Equal(new[] { "对不起！该房源未成交，无法修改签约信息！" }, refused);
             Assert.Equal("成交", made);
@@ -263,24 +254,24 @@ namespace HouseAgentCS.Tests
             House("H1", 0, 32, 13, 80, "天河路1号");
             Show(0);
             Select(0);
-            Ui.Answer(() => Click(admin, "TBHouseTrackNew"), f => { F<UltraTextEditor>(f, "txtContent").Text = "带客户看房"; Click(f, "btnOK"); });
+            Ui.Answer(() => Ui.Click(admin, "TBHouseTrackNew"), f => { Ui.Field<UltraTextEditor>(f, "txtContent").Text = "带客户看房"; Ui.Click(f, "btnOK"); });
 
             string listed = null, editing = null, afterNew = null, afterEdit = null, afterDelete = null;
             Select(0);
-            Ui.Answer(() => Click(admin, "TBHouseTrackEdit"), m =>
+            Ui.Answer(() => Ui.Click(admin, "TBHouseTrackEdit"), m =>
             {
-                DataGridView gv = F<DataGridView>(m, "gvData");
+                DataGridView gv = Ui.Field<DataGridView>(m, "gvData");
                 Func<string> contents = () => string.Join(",", gv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["EmployeeName"].Value + ":" + r.Cells["TrackContent"].Value));
                 listed = contents();
-                Ui.Answer(() => Click(m, "TBNew"), f => { F<UltraTextEditor>(f, "txtContent").Text = "客户还价"; Click(f, "btnOK"); });
+                Ui.Answer(() => Ui.Click(m, "TBNew"), f => { Ui.Field<UltraTextEditor>(f, "txtContent").Text = "客户还价"; Ui.Click(f, "btnOK"); });
                 afterNew = contents();
                 gv.ClearSelection();
                 gv.Rows[0].Selected = true;
-                Ui.Answer(() => Click(m, "TBEdit"), f => { editing = F<UltraTextEditor>(f, "txtContent").Text; F<UltraTextEditor>(f, "txtContent").Text = "带客户二次看房"; Click(f, "btnOK"); });
+                Ui.Answer(() => Ui.Click(m, "TBEdit"), f => { editing = Ui.Field<UltraTextEditor>(f, "txtContent").Text; Ui.Field<UltraTextEditor>(f, "txtContent").Text = "带客户二次看房"; Ui.Click(f, "btnOK"); });
                 afterEdit = contents();
                 gv.ClearSelection();
                 gv.Rows[1].Selected = true;
-                Click(m, "TBDelete");
+                Ui.Click(m, "TBDelete");
                 afterDelete = contents();
                 m.Close();
             });

@@ -11,21 +11,11 @@ namespace HouseAgentCS.Tests
     {
         public MainTests() { TestDb.Reset(); }
 
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        static Control Find(Control parent, string name)
-        {
-            return parent.Controls.Find(name, true).First();
-        }
-
         static DialogResult TryLogin(frmLogin frmLogin, string account, string password, params string[] messages)
         {
-            Field<Control>(frmLogin, "txtAccount").Text = account;
-            Field<Control>(frmLogin, "txtPassword").Text = password;
-            Assert.Equal(messages, Ui.Answer(() => Field<Button>(frmLogin, "btnOK").PerformClick(), Ui.OK));
+            Ui.Field<Control>(frmLogin, "txtAccount").Text = account;
+            Ui.Field<Control>(frmLogin, "txtPassword").Text = password;
+            Assert.Equal(messages, Ui.Answer(() => Ui.Field<Button>(frmLogin, "btnOK").PerformClick(), Ui.OK));
             return frmLogin.DialogResult;
         }
 
@@ -60,12 +50,12 @@ namespace HouseAgentCS.Tests
                 SQLAssistant.ExecuteNonQuery("INSERT INTO T_House(HouseNo,HouseUse,Consultant,HouseSrc,HouseState,City,HouseType,Floor,FloorSum,Price,Property,Fitment,ShareReq,HomeOwner,Customer) VALUES(@p0,0,1,24,@p1,440106,13,3,18,100,10,17,21,1,0)", "H" + state, state);
             }
             frmMain frmMain = ShowMain();
-            Panel PanelMain = Field<Panel>(frmMain, "PanelMain");
-            ((Button)Find(frmMain, "EBarHBGBLostHouseList")).PerformClick();
+            Panel PanelMain = Ui.Field<Panel>(frmMain, "PanelMain");
+            Ui.Click(frmMain, "EBarHBGBLostHouseList");
             frmHouseAdmin frmHouseAdmin = (frmHouseAdmin)PanelMain.Controls[0];
-            DataGridView gvData = Field<DataGridView>(frmHouseAdmin, "gvData");
+            DataGridView gvData = Ui.Field<DataGridView>(frmHouseAdmin, "gvData");
             Assert.Equal(new[] { "H35" }, gvData.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["gcHouseNo"].Value.ToString()));
-            ((Button)Find(frmMain, "EBarCUGB")).PerformClick();
+            Ui.Click(frmMain, "EBarCUGB");
             Assert.IsType<frmCustomerAdmin>(PanelMain.Controls[0]);
             frmMain.Close();
         }
@@ -75,7 +65,7 @@ namespace HouseAgentCS.Tests
         {
             new GlobalParams().Employee = "管理员";
             frmMain frmMain = ShowMain();
-            var panels = Field<Infragistics.Win.UltraWinStatusBar.UltraStatusBar>(frmMain, "ultraStatusBar").Panels;
+            var panels = Ui.Field<Infragistics.Win.UltraWinStatusBar.UltraStatusBar>(frmMain, "ultraStatusBar").Panels;
             DateTime until = DateTime.Now.AddSeconds(1.5);
             while (DateTime.Now < until) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
             Assert.Equal("管理员", panels[1].Text);

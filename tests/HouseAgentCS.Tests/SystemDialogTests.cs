@@ -14,12 +14,10 @@ namespace HouseAgentCS.Tests
     {
         public SystemDialogTests() { TestDb.Reset(); }
 
-        static T Find<T>(Control f, string name) where T : Control { return (T)f.Controls.Find(name, true)[0]; }
-        static void Click(Control f, string name) { ((IButtonControl)f.Controls.Find(name, true)[0]).PerformClick(); }
         // Clicks a dialog's button that shows one message box, answers it and returns its text.
-        static string ClickMessage(Control f, string name) { return Ui.Answer(() => Click(f, name), Ui.OK).Single(); }
-        static void Set(Control f, string name, string text) { Find<Control>(f, name).Text = text; }
-        static UltraComboEditor Combo(Control f, string name) { return Find<UltraComboEditor>(f, name); }
+        static string ClickMessage(Control f, string name) { return Ui.Answer(() => Ui.Click(f, name), Ui.OK).Single(); }
+        static void Set(Control f, string name, string text) { Ui.Find<Control>(f, name).Text = text; }
+        static UltraComboEditor Combo(Control f, string name) { return Ui.Find<UltraComboEditor>(f, name); }
         static string Cell(DataGridViewRow row, string column) { return row.Cells[column].Value.ToString(); }
         static string Scalar(string sql, params object[] values)
         {
@@ -35,7 +33,7 @@ namespace HouseAgentCS.Tests
             {
                 Combo(f, "cbProvince").SelectedIndex = Combo(f, "cbProvince").FindString("广东省");
                 Combo(f, "cbCity").SelectedIndex = Combo(f, "cbCity").FindString("深圳市");
-                Click(f, "btnOK");
+                Ui.Click(f, "btnOK");
             });
             Assert.Equal(DialogResult.OK, result);
             Assert.Equal("440000 440300", Scalar("SELECT Province||' '||City FROM T_Options"));
@@ -51,7 +49,7 @@ namespace HouseAgentCS.Tests
             {
                 shown = Combo(f, "cbProvince").SelectedItem.DisplayText + Combo(f, "cbCity").SelectedItem.DisplayText;
                 Combo(f, "cbProvince").SelectedIndex = Combo(f, "cbProvince").FindString("北京市");
-                Click(f, "btnOK");
+                Ui.Click(f, "btnOK");
             });
             Assert.Equal("广东省深圳市", shown);
             Assert.Equal("1 110000 110100", Scalar("SELECT COUNT(*)||' '||MAX(Province)||' '||MAX(City) FROM T_Options"));
@@ -111,27 +109,27 @@ namespace HouseAgentCS.Tests
         {
             frmUserAdmin admin = new frmUserAdmin();
             admin.Show();
-            DataGridView gv = Find<DataGridView>(admin, "gvUser");
-            Ui.Answer(() => Click(admin, "btnUserAdd"), f =>
+            DataGridView gv = Ui.Find<DataGridView>(admin, "gvUser");
+            Ui.Answer(() => Ui.Click(admin, "btnUserAdd"), f =>
             {
                 Set(f, "txtAccount", "zhang"); Set(f, "txtPassword", "123");
                 Combo(f, "cbGroup").SelectedIndex = Combo(f, "cbGroup").FindString("业务员");
                 Combo(f, "cbState").SelectedIndex = Combo(f, "cbState").FindString("禁用");
-                Click(f, "btnOK");
+                Ui.Click(f, "btnOK");
             });
             DataGridViewRow row = gv.Rows.Cast<DataGridViewRow>().Single(r => Cell(r, "gvUserAccount") == "zhang");
             Assert.Equal("管理员 业务员 禁用 ", Cell(row, "gvUserEmployee") + " " + Cell(row, "gvUserGroup") + " " + Cell(row, "gvUserState"));
 
             gv.CurrentCell = row.Cells["gvUserAccount"];
             string shown = null;
-            Ui.Answer(() => Click(admin, "btnUserEdit"), f =>
+            Ui.Answer(() => Ui.Click(admin, "btnUserEdit"), f =>
             {
-                shown = string.Join(" ", Find<Control>(f, "txtAccount").Text, Find<Control>(f, "txtPassword").Text, Combo(f, "cbEmployee").SelectedItem.DisplayText,
+                shown = string.Join(" ", Ui.Find<Control>(f, "txtAccount").Text, Ui.Find<Control>(f, "txtPassword").Text, Combo(f, "cbEmployee").SelectedItem.DisplayText,
                     Combo(f, "cbGroup").SelectedItem.DisplayText, Combo(f, "cbState").SelectedItem.DisplayText);
                 Set(f, "txtAccount", "li");
                 Combo(f, "cbGroup").SelectedIndex = Combo(f, "cbGroup").FindString("系统管理员");
                 Combo(f, "cbState").SelectedIndex = Combo(f, "cbState").FindString("启用");
-                Click(f, "btnOK");
+                Ui.Click(f, "btnOK");
             });
             Assert.Equal("zhang 123 管理员 业务员 禁用", shown);
             row = gv.Rows.Cast<DataGridViewRow>().Single(r => Cell(r, "gvUserAccount") == "li");
@@ -140,7 +138,7 @@ namespace HouseAgentCS.Tests
 
             string id = Cell(row, "gvUserID");
             gv.CurrentCell = row.Cells["gvUserAccount"];
-            Click(admin, "btnUserDelete");
+            Ui.Click(admin, "btnUserDelete");
             Assert.Equal(new[] { "admin" }, gv.Rows.Cast<DataGridViewRow>().Select(r => Cell(r, "gvUserAccount")));
             Assert.Equal("0", Scalar("SELECT (SELECT COUNT(*) FROM T_User WHERE ID=@p0)+(SELECT COUNT(*) FROM T_UserGroup WHERE UserID=@p0)", id));
             admin.Close();
@@ -151,18 +149,18 @@ namespace HouseAgentCS.Tests
         {
             frmBaseInfo info = new frmBaseInfo();
             info.Show();
-            DataGridView gvClass = Find<DataGridView>(info, "gvClass");
-            DataGridView gvData = Find<DataGridView>(info, "gvData");
+            DataGridView gvClass = Ui.Find<DataGridView>(info, "gvClass");
+            DataGridView gvData = Ui.Find<DataGridView>(info, "gvData");
             gvClass.CurrentCell = gvClass.Rows.Cast<DataGridViewRow>().Single(r => Cell(r, "gvClassName") == "房屋状态").Cells["gvClassName"];
             Func<string> names = () => string.Join(" ", gvData.Rows.Cast<DataGridViewRow>().Select(r => Cell(r, "gvDataName")));
             Assert.Equal("正常 成交 保留 失效", names());
 
             string text = null;
-            Ui.Answer(() => Click(info, "btnAdd"), f =>
+            Ui.Answer(() => Ui.Click(info, "btnAdd"), f =>
             {
                 text = ClickMessage(f, "btnOK");
                 Set(f, "txtName", "待定");
-                Click(f, "btnOK");
+                Ui.Click(f, "btnOK");
             });
             Assert.Equal("请输入子项名称！", text);
             Assert.Equal("正常 成交 保留 失效 待定", names());
@@ -170,23 +168,23 @@ namespace HouseAgentCS.Tests
 
             gvData.CurrentCell = gvData.Rows[4].Cells["gvDataName"];
             string shown = null;
-            Ui.Answer(() => Click(info, "btnAlter"), f =>
+            Ui.Answer(() => Ui.Click(info, "btnAlter"), f =>
             {
-                shown = Find<Control>(f, "txtName").Text;
+                shown = Ui.Find<Control>(f, "txtName").Text;
                 Set(f, "txtName", "暂缓");
-                Click(f, "btnOK");
+                Ui.Click(f, "btnOK");
             });
             Assert.Equal("待定", shown);
             Assert.Equal("正常 成交 保留 失效 暂缓", names());
 
             gvData.CurrentCell = gvData.Rows[4].Cells["gvDataName"];
-            Click(info, "btnUp");
+            Ui.Click(info, "btnUp");
             Assert.Equal("正常 成交 保留 暂缓 失效", names());
-            Click(info, "btnDown");
+            Ui.Click(info, "btnDown");
             Assert.Equal("正常 成交 保留 失效 暂缓", names());
 
             gvData.CurrentCell = gvData.Rows[4].Cells["gvDataName"];
-            Click(info, "btnDel");
+            Ui.Click(info, "btnDel");
             Assert.Equal("正常 成交 保留 失效", names());
             Assert.Null(Scalar("SELECT ID FROM T_BaseDetail WHERE Name='暂缓'"));
             info.Close();

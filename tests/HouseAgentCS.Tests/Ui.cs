@@ -13,6 +13,25 @@ namespace HouseAgentCS.Tests
         public static readonly Action<Form> No = f => f.DialogResult = DialogResult.No;
         public static readonly Action<Form> OK = f => f.DialogResult = DialogResult.OK;
 
+        // The control named name anywhere inside parent: a designer field, or a tool the stand-in
+        // rendered under its key.
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        // Clicks the button, or the toolbar tool rendered as one, named name.
+        public static void Click(Control parent, string name)
+        {
+            ((IButtonControl)Find<Control>(parent, name)).PerformClick();
+        }
+
+        // A form's designer field.
+        public static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
         // Runs action; each modal form it opens goes, in order, to the next handler, which closes it.
         // Returns the texts of the message boxes that were answered.
         public static List<string> Answer(Action action, params Action<Form>[] handlers)
