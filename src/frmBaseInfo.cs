@@ -373,7 +373,7 @@ namespace HouseAgentCS
 			// remaining rows keep their COrder values, so gaps stay. Moving still works because it
 			// swaps values rather than renumbering.
 			DBAssistant.SQLAssistant.ExecuteNonQuery("DELETE FROM T_BaseDetail WHERE ID=" + strID);
-			gvData.Rows.Remove(gvData.SelectedRows[0]);
+			((DataRowView)gvData.SelectedRows[0].DataBoundItem).Delete();
 			if (gvData.Rows.Count > 0)
 			{
 				gvData.CurrentCell = gvData.Rows[0].Cells["gvDataName"];

@@ -163,7 +163,7 @@ namespace HouseAgentCS
             SQLAssistant.ExecuteTrans(strList);
 
             //刷新列表
-            gvUser.Rows.Remove(gvUser.SelectedRows[0]);
+            ((DataRowView)gvUser.SelectedRows[0].DataBoundItem).Delete();
             // The list is not re-queried after a delete. Only the selected grid row is taken out,
             // and the current cell goes back to the first remaining row.
             if (gvUser.Rows.Count > 0)

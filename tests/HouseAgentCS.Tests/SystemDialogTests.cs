@@ -136,10 +136,11 @@ namespace HouseAgentCS.Tests
             Assert.Equal("系统管理员 启用", Cell(row, "gvUserGroup") + " " + Cell(row, "gvUserState"));
             Assert.Equal(2, gv.RowCount);
 
-            string id = Cell(row, "gvUserID");
-            gv.CurrentCell = row.Cells["gvUserAccount"];
+            // The first of the two rows goes, so the list must show the other one.
+            string id = Cell(gv.Rows[0], "gvUserID");
+            gv.CurrentCell = gv.Rows[0].Cells["gvUserAccount"];
             Ui.Click(admin, "btnUserDelete");
-            Assert.Equal(new[] { "admin" }, gv.Rows.Cast<DataGridViewRow>().Select(r => Cell(r, "gvUserAccount")));
+            Assert.Equal(new[] { "li" }, gv.Rows.Cast<DataGridViewRow>().Select(r => Cell(r, "gvUserAccount")));
             Assert.Equal("0", Scalar("SELECT (SELECT COUNT(*) FROM T_User WHERE ID=@p0)+(SELECT COUNT(*) FROM T_UserGroup WHERE UserID=@p0)", id));
             admin.Close();
         }
@@ -183,7 +184,8 @@ namespace HouseAgentCS.Tests
             Ui.Click(info, "btnDown");
             Assert.Equal("正常 成交 保留 失效 暂缓", names());
 
-            gvData.CurrentCell = gvData.Rows[4].Cells["gvDataName"];
+            Ui.Click(info, "btnUp");
+            gvData.CurrentCell = gvData.Rows[3].Cells["gvDataName"];
             Ui.Click(info, "btnDel");
             Assert.Equal("正常 成交 保留 失效", names());
             Assert.Null(Scalar("SELECT ID FROM T_BaseDetail WHERE Name='暂缓'"));
