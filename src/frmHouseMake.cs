@@ -369,6 +369,15 @@ namespace HouseAgentCS
                         nIndex = cbCustomerType.FindString(dsPayment.Tables[0].Rows[0]["CustomerType"].ToString());
                         if (nIndex != -1) cbCustomerType.SelectedIndex = nIndex;
                         rbTradeType.CheckedIndex = Convert.ToInt32(dsPayment.Tables[0].Rows[0]["TradeType"].ToString());
+
+                        //交易客户
+                        DataSet dsCustomer = SQLAssistant.Execute("SELECT Name,Tel,Addr FROM T_CustomerForTrade WHERE ID=@p0", dsPayment.Tables[0].Rows[0]["Customer"]);
+                        if (dsCustomer.Tables[0].Rows.Count > 0)
+                        {
+                            txtCustomerName.Text = dsCustomer.Tables[0].Rows[0]["Name"].ToString();
+                            txtCustomerTele.Text = dsCustomer.Tables[0].Rows[0]["Tel"].ToString();
+                            txtCustomerAddr.Text = dsCustomer.Tables[0].Rows[0]["Addr"].ToString();
+                        }
                     }
 
                     gvData.Rows.Clear();
