@@ -1302,20 +1302,20 @@ d.ID=a.HouseState AND e.ID=a.HouseType AND f.ID=a.Fitment" + strHouseUseSQL + ")
             {
                 // The price clause starts with "and" and no leading space. This works because
                 // strHouse always ends in a space, either from "where 1=1 " or from the trailing
-                // space of the last LIKE clause. For example, a minimum of 50 with unit 万 appends
-                // "and Price>=50*10000", which compares Price with 500000.
-                strHouse = strHouse + "and Price>=" + strPriceMin + strPriceSQL;
+                // space of the last LIKE clause. A sale price (HouseUse=0) is stored in 万 and a rent
+                // in 元, so the listing's price is compared in 元: a minimum of 50 with unit 万
+                // compares it with 500000.
+                strHouse = strHouse + "and IIf(HouseUse=0,Price*10000,Price)>=" + strPriceMin + strPriceSQL;
             }
             else if (strPriceMin != "" && strPriceMax != "")
             {
                 // With both bounds set, each side gets the same unit multiplier. For example, 2 to
-                // 5 with unit 万 becomes Price>=2*10000 and Price<=5*10000, which is 20000 to
-                // 50000.
-                strHouse = strHouse + "and Price>=" + strPriceMin + strPriceSQL + " and Price<=" + strPriceMax + strPriceSQL;
+                // 5 with unit 万 is 20000 to 50000 元.
+                strHouse = strHouse + "and IIf(HouseUse=0,Price*10000,Price)>=" + strPriceMin + strPriceSQL + " and IIf(HouseUse=0,Price*10000,Price)<=" + strPriceMax + strPriceSQL;
             }
             else if (strPriceMin == "" && strPriceMax != "")
             {
-                strHouse = strHouse + "and Price<=" + strPriceMax + strPriceSQL;
+                strHouse = strHouse + "and IIf(HouseUse=0,Price*10000,Price)<=" + strPriceMax + strPriceSQL;
             }
 
             // SQL执行

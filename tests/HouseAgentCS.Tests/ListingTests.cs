@@ -162,6 +162,7 @@ namespace HouseAgentCS.Tests
             Assert.Equal("H3", Query(2, 2, "", "", 0, ""));
             Assert.Equal("H2,H3,H6", Query(0, 0, "1000", "3000", 0, ""));
             Assert.Equal("H5", Query(0, 0, "1", "9", 1, ""));
+            Assert.Equal("H1", Query(0, 0, "50", "100", 1, ""));
             Assert.Equal("H1,H3", Query(0, 0, "", "", 0, "天河"));
         }
 
@@ -212,6 +213,7 @@ namespace HouseAgentCS.Tests
             {
                 Ui.Field<UltraTextEditor>(f, "txtCustomerName").Text = "李四";
                 Ui.Field<UltraTextEditor>(f, "txtCustomerTele").Text = "13700002222";
+                Ui.Field<UltraTextEditor>(f, "txtCustomerAddr").Text = "越秀区东风路1号";
                 Ui.Field<UltraCurrencyEditor>(f, "txtTradeAmount").Value = 800000;
                 Ui.Field<UltraComboEditor>(f, "cbPaymode").SelectedIndex = 1;       // 按揭
                 Ui.Field<UltraCurrencyEditor>(f, "txtCustomerFee").Value = 10000;
@@ -221,17 +223,17 @@ namespace HouseAgentCS.Tests
                 Ui.Click(f, "btnOK");
             });
             string made = Cells("gcHouseState");
-            const string contract = "SELECT c.Price,c.PayMode,c.CustomerFee,c.HOFee,c.DeductSumScale,t.Name,p.EmployeeID,p.PercentVal,p.PerAmount " +
+            const string contract = "SELECT c.Price,c.PayMode,c.CustomerFee,c.HOFee,c.DeductSumScale,t.Name,t.Tel,t.Addr,p.EmployeeID,p.PercentVal,p.PerAmount " +
                 "FROM T_HouseContract c,T_CustomerForTrade t,T_HouseContractPercent p WHERE t.ID=c.Customer AND p.ContractID=c.ID";
             string stored = Rows(contract);
 
             Select(0);
-            string payMode = null;
+            string shown = null;
             Ui.Answer(() => Ui.Click(admin, "TBHouseEditContract"), f =>
             {
-                payMode = Ui.Field<UltraComboEditor>(f, "cbPaymode").SelectedItem.DisplayText;
-                Ui.Field<UltraTextEditor>(f, "txtCustomerName").Text = "李四";
-                Ui.Field<UltraCurrencyEditor>(f, "txtTradeAmount").Value = 780000;
+                shown = string.Join(" ", Ui.Field<UltraComboEditor>(f, "cbPaymode").SelectedItem.DisplayText, Ui.Field<UltraTextEditor>(f, "txtCustomerName").Text,
+                    Ui.Field<UltraTextEditor>(f, "txtCustomerTele").Text, Ui.Field<UltraTextEditor>(f, "txtCustomerAddr").Text);
+                Ui.Field<UltraComboEditor>(f, "cbPaymode").SelectedIndex = 2;      // 分期付款
                 Ui.Click(f, "btnOK");
             });
             string edited = Rows(contract);
@@ -241,9 +243,9 @@ namespace HouseAgentCS.Tests
 
             Assert.Equal(new[] { "对不起！该房源未成交，无法修改签约信息！" }, refused);
             Assert.Equal("成交", made);
-            Assert.Equal("800000|28|10000|6000|16000|李四|1|25|2000", stored);
-            Assert.Equal("按揭", payMode);
-            Assert.Equal("780000|28|10000|6000|16000|李四|1|25|2000", edited);
+            Assert.Equal("800000|28|10000|6000|16000|李四|13700002222|越秀区东风路1号|1|25|2000", stored);
+            Assert.Equal("按揭 李四 13700002222 越秀区东风路1号", shown);
+            Assert.Equal("800000|29|10000|6000|16000|李四|13700002222|越秀区东风路1号|1|25|2000", edited);
             Assert.Equal("0 0 0", Q("SELECT ID FROM T_HouseContract").Rows.Count + " " + Q("SELECT ID FROM T_HouseContractPercent").Rows.Count + " " + Q("SELECT ID FROM T_CustomerForTrade").Rows.Count);
             Assert.Equal("正常", Cells("gcHouseState"));
         }
