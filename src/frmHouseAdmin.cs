@@ -1298,24 +1298,26 @@ T_BaseDetail d,T_BaseDetail e,T_BaseDetail f WHERE a.HomeOwner=b.ID AND a.Custom
 d.ID=a.HouseState AND e.ID=a.HouseType AND f.ID=a.Fitment" + strHouseUseSQL + ")abc where 1=1 " + strSQL;
 
             // 价格
+            // A sale price (HouseUse=0) is stored in 万 and a rent in 元, so each bound is compared
+            // with the listing's price in 元.
+            string strPriceCol = "IIf(HouseUse=0,Price*10000,Price)";
             if (strPriceMin != "" && strPriceMax == "")
             {
                 // The price clause starts with "and" and no leading space. This works because
                 // strHouse always ends in a space, either from "where 1=1 " or from the trailing
-                // space of the last LIKE clause. A sale price (HouseUse=0) is stored in 万 and a rent
-                // in 元, so the listing's price is compared in 元: a minimum of 50 with unit 万
-                // compares it with 500000.
-                strHouse = strHouse + "and IIf(HouseUse=0,Price*10000,Price)>=" + strPriceMin + strPriceSQL;
+                // space of the last LIKE clause. For example, a minimum of 50 with unit 万 compares
+                // the price in 元 with 500000.
+                strHouse = strHouse + "and " + strPriceCol + ">=" + strPriceMin + strPriceSQL;
             }
             else if (strPriceMin != "" && strPriceMax != "")
             {
                 // With both bounds set, each side gets the same unit multiplier. For example, 2 to
                 // 5 with unit 万 is 20000 to 50000 元.
-                strHouse = strHouse + "and IIf(HouseUse=0,Price*10000,Price)>=" + strPriceMin + strPriceSQL + " and IIf(HouseUse=0,Price*10000,Price)<=" + strPriceMax + strPriceSQL;
+                strHouse = strHouse + "and " + strPriceCol + ">=" + strPriceMin + strPriceSQL + " and " + strPriceCol + "<=" + strPriceMax + strPriceSQL;
             }
             else if (strPriceMin == "" && strPriceMax != "")
             {
-                strHouse = strHouse + "and IIf(HouseUse=0,Price*10000,Price)<=" + strPriceMax + strPriceSQL;
+                strHouse = strHouse + "and " + strPriceCol + "<=" + strPriceMax + strPriceSQL;
             }
 
             // SQL执行
