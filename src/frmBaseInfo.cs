@@ -338,7 +338,7 @@ namespace HouseAgentCS
 
 		private void btnAlter_Click(object sender, EventArgs e)
 		{
-			if (gvData.SelectedRows.Count == 0)
+			if (gvData.SelectedRows.Count == 0 || gvClass.SelectedRows.Count == 0)
 			{
 				return;
 			}
@@ -403,7 +403,7 @@ namespace HouseAgentCS
 
 		private void btnUp_Click(object sender, EventArgs e)
 		{
-			if (gvData.SelectedRows.Count == 0)
+			if (gvData.SelectedRows.Count == 0 || gvClass.SelectedRows.Count == 0)
 			{
 				return;
 			}
@@ -442,7 +442,7 @@ namespace HouseAgentCS
 
 		private void btnDown_Click(object sender, EventArgs e)
 		{
-			if (gvData.SelectedRows.Count == 0)
+			if (gvData.SelectedRows.Count == 0 || gvClass.SelectedRows.Count == 0)
 			{
 				return;
 			}

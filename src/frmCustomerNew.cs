@@ -557,6 +557,7 @@ namespace HouseAgentCS
             this.cbShareReq.Name = "cbShareReq";
             this.cbShareReq.Size = new System.Drawing.Size(107, 21);
             this.cbShareReq.TabIndex = 29;
+            this.cbShareReq.Visible = false;
             // 
             // btnCancel
             // 
@@ -956,6 +957,7 @@ namespace HouseAgentCS
             this.lblShareReq.Size = new System.Drawing.Size(70, 23);
             this.lblShareReq.TabIndex = 10;
             this.lblShareReq.Text = "合租要求：";
+            this.lblShareReq.Visible = false;
             // 
             // ultraLabel7
             // 
@@ -1301,7 +1303,8 @@ namespace HouseAgentCS
                     index = cbCity.FindString(dtHouse.Rows[0]["City"].ToString());
                     if (index != -1) { cbCity.SelectedIndex = index; }
                     this.txtAddress.Text = dtHouse.Rows[0]["Address"].ToString();
-                    this.cbHouseType.SelectedText = dtHouse.Rows[0]["HouseType"].ToString();
+                    index = cbHouseType.FindStringExact(dtHouse.Rows[0]["HouseType"].ToString());
+                    if (index != -1) { cbHouseType.SelectedIndex = index; }
                     this.txtArea.Value = dtHouse.Rows[0]["Area"].ToString();
                     this.txtFloor.Value = dtHouse.Rows[0]["Floor"].ToString();
                     this.txtFloorSum.Value = dtHouse.Rows[0]["FloorSum"].ToString();

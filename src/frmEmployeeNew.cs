@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
@@ -540,8 +541,8 @@ namespace HouseAgentCS
 			if (this.EmployeeID == "")
 			{
 				// Sex, Degree and Marital are written unquoted as the T_BaseDetail ID stored in
-				// each item's DataValue. Dates are written quoted, in the current culture's short
-				// date format.
+				// each item's DataValue. Dates are written quoted, as yyyy-MM-dd whatever the
+				// culture.
 				text = string.Concat(new string[]
 				{
 					"INSERT INTO T_Employee(Code,Name,Sex,IDCard,Degree,Marital,Telephone,MSN,QQ,BirthDate,NativePlace,EnterDate,Addr,[Memo])VALUES('",
@@ -563,11 +564,11 @@ namespace HouseAgentCS
 					"','",
 					Quote(this.txtQQ.Text),
 					"','",
-					this.dtBirthDate.DateTime.ToShortDateString(),
+					this.dtBirthDate.DateTime.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
 					"','",
 					Quote(this.txtNativePlace.Text),
 					"','",
-					this.dtEnterDate.DateTime.ToShortDateString(),
+					this.dtEnterDate.DateTime.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
 					"','",
 					Quote(this.txtAddress.Text),
 					"','",
@@ -599,11 +600,11 @@ namespace HouseAgentCS
 					"',QQ='",
 					Quote(this.txtQQ.Text),
 					"',BirthDate='",
-					this.dtBirthDate.DateTime.ToShortDateString(),
+					this.dtBirthDate.DateTime.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
 					"',NativePlace='",
 					Quote(this.txtNativePlace.Text),
 					"',EnterDate='",
-					this.dtEnterDate.DateTime.ToShortDateString(),
+					this.dtEnterDate.DateTime.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
 					"',Addr='",
 					Quote(this.txtAddress.Text),
 					"',[Memo]='",

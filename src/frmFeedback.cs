@@ -79,7 +79,6 @@ namespace HouseAgentCS
             // 
             // btnOK
             // 
-            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnOK.Location = new System.Drawing.Point(149, 332);
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new System.Drawing.Size(75, 23);
@@ -207,8 +206,11 @@ namespace HouseAgentCS
 		private void btnOK_Click(object sender, System.EventArgs e)
 		{
             // The product name fills the name field and phone and mail are sent empty. The form
-            // closes through btnOK's DialogResult only after this handler returns.
-            SendFeedbackMail("风软房产中介系统", "", "", txtContent.Text);
+            // closes with OK only after a successful send; a failed one is shown and it stays open.
+            if (SendFeedbackMail("风软房产中介系统", "", "", txtContent.Text))
+                this.DialogResult = DialogResult.OK;
+            else
+                MessageBox.Show("反馈发送失败！");
 		}
 		
 		/// <summary>
@@ -218,8 +220,8 @@ namespace HouseAgentCS
 		{
             strFrom = "feedback@mail.example";
             strHost = "smtp.yeah.net";
-            strUser = "feedback@mail.example";
-            strPwd = "<SMTP_PASSWORD>";
+            strUser = Properties.Settings.Default.FeedbackMailUser;
+            strPwd = Properties.Settings.Default.FeedbackMailPassword;
             bSSL = true;
             nPort = 25;
 		}
@@ -298,11 +300,11 @@ namespace HouseAgentCS
 			strSubject = "风软房产中介系统-" + Convert.ToString(DateTime.Now);
 			
 			// Each field is HTML-encoded because the body goes out as HTML, so text containing <
-			// or & shows as typed instead of being read as markup.
+			// or & shows as typed instead of being read as markup; line breaks are written as <br>.
 			strContent  = "姓名：" + System.Net.WebUtility.HtmlEncode(strName)
-			             + "\r\n  电话：" + System.Net.WebUtility.HtmlEncode(strPhone)
-			             + "\r\n  邮件地址：" + System.Net.WebUtility.HtmlEncode(strMail)
-			             + "\r\n  客户意见：" + System.Net.WebUtility.HtmlEncode(strContent);
+			             + "<br>  电话：" + System.Net.WebUtility.HtmlEncode(strPhone)
+			             + "<br>  邮件地址：" + System.Net.WebUtility.HtmlEncode(strMail)
+			             + "<br>  客户意见：" + System.Net.WebUtility.HtmlEncode(strContent).Replace("\n", "<br>");
 			
 			return SendMail("feedback@mail.example", strSubject, strContent);
 		}

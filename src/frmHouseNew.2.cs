@@ -117,7 +117,9 @@ namespace HouseAgentCS
                         cbCity.SelectedIndex = j;
 
                     txtAddress.Text = dtHouse.Rows[0]["Address"].ToString();
-                    cbHouseType.SelectedText = dtHouse.Rows[0]["HouseType"].ToString();
+                    j = cbHouseType.FindStringExact(dtHouse.Rows[0]["HouseType"].ToString());
+                    if (j != -1)
+                        cbHouseType.SelectedIndex = j;
 
                     txtArea.Value = dtHouse.Rows[0]["Area"].ToString();
                     txtFloor.Value = dtHouse.Rows[0]["Floor"].ToString();

@@ -55,7 +55,7 @@ namespace HouseAgentCS
             RC.SetCustomizedString("NavigationPaneOptionsDialog_MoveDownButton_AccessibleDescription", "按顺序向下移动");
             RC.SetCustomizedString("NavigationPaneOptionsDialog_MoveUpButton", "向上");
             RC.SetCustomizedString("NavigationPaneOptionsDialog_MoveUpButton_AccessibleDescription", "按顺序向上移动");
-            RC.SetCustomizedString("NavigationPaneOptionsDialog_OKButton ", "确定");
+            RC.SetCustomizedString("NavigationPaneOptionsDialog_OKButton", "确定");
             RC.SetCustomizedString("NavigationPaneOptionsDialog_ResetButton", "重设");
             RC.SetCustomizedString("NavigationPaneOptionsDialog_ResetButton_AccessibleDescription", "重设顺序");
 
@@ -271,11 +271,11 @@ namespace HouseAgentCS
             if (e.Item.Text == "房源列表")
             {
                 PanelMain.Controls.Clear();
-                frmEmployeeAdmin frmEmployeeAdmin = new frmEmployeeAdmin();
-                frmEmployeeAdmin.TopLevel = false;
-                frmEmployeeAdmin.Dock = DockStyle.Fill;
-                frmEmployeeAdmin.Show();
-                PanelMain.Controls.Add(frmEmployeeAdmin);
+                frmHouseAdmin frmHouseAdmin = new frmHouseAdmin();
+                frmHouseAdmin.TopLevel = false;
+                frmHouseAdmin.Dock = DockStyle.Fill;
+                frmHouseAdmin.Show();
+                PanelMain.Controls.Add(frmHouseAdmin);
             }
         }
         /// <summary>

@@ -12,5 +12,19 @@ namespace HouseAgentCS.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string FeedbackMailUser {
+            get {
+                return ((string)(this["FeedbackMailUser"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string FeedbackMailPassword {
+            get {
+                return ((string)(this["FeedbackMailPassword"]));
+            }
+        }
     }
 }

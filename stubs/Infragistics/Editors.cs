@@ -154,22 +154,6 @@ namespace Infragistics.Win.UltraWinEditors
 
         public ValueListItem SelectedItem => box.SelectedIndex >= 0 && box.SelectedIndex < Items.Count ? Items[box.SelectedIndex] : null;
 
-        // Setting the text selects the item showing it; an editable box shows unknown text as typed.
-        public string SelectedText
-        {
-            get { return box.Text; }
-            set
-            {
-                int index = -1;
-                for (int i = 0; i < Items.Count && index < 0; i++)
-                    if (Items[i].ToString() == value) index = i;
-                for (int i = 0; i < Items.Count && index < 0; i++)
-                    if (string.Equals(Items[i].ToString(), value, StringComparison.OrdinalIgnoreCase)) index = i;
-                if (index >= 0) SelectedIndex = index;
-                else if (dropDownStyle == DropDownStyle.DropDown) box.Text = value ?? "";
-            }
-        }
-
         public event EventHandler SelectionChanged;
 
         public int FindString(string s)
@@ -177,6 +161,13 @@ namespace Infragistics.Win.UltraWinEditors
             if (s == null) return -1;
             for (int i = 0; i < Items.Count; i++)
                 if (Items[i].ToString().StartsWith(s, StringComparison.OrdinalIgnoreCase)) return i;
+            return -1;
+        }
+
+        public int FindStringExact(string s)
+        {
+            for (int i = 0; i < Items.Count; i++)
+                if (string.Equals(Items[i].ToString(), s, StringComparison.OrdinalIgnoreCase)) return i;
             return -1;
         }
 

@@ -189,6 +189,15 @@ namespace HouseAgentCS.Tests
             Ui.Click(info, "btnDel");
             Assert.Equal("正常 成交 保留 失效", names());
             Assert.Null(Scalar("SELECT ID FROM T_BaseDetail WHERE Name='暂缓'"));
+
+            // With no category row selected, moving and editing a sub-item change nothing.
+            gvClass.ClearSelection();
+            gvData.CurrentCell = gvData.Rows[1].Cells["gvDataName"];
+            Ui.Click(info, "btnUp");
+            Ui.Click(info, "btnDown");
+            Ui.Click(info, "btnAlter");
+            Assert.Equal("正常 成交 保留 失效", names());
+            Assert.Equal("正常 成交 保留 失效", Scalar("SELECT group_concat(Name,' ') FROM (SELECT Name FROM T_BaseDetail WHERE BaseID=9 ORDER BY COrder)"));
             info.Close();
         }
     }
