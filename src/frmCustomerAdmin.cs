@@ -45,7 +45,7 @@ namespace HouseAgentCS
                         strFacilityID = gvData.SelectedRows[0].Cells["gcFacilityID"].Value.ToString();
                         strCustomerID = gvData.SelectedRows[0].Cells["gcCustomerID"].Value.ToString();
 
-                        // --房源信息：各项取名称，供 frmCustomerNew 以 FindString 选中--
+                        // --房源信息：各项取名称，供 frmCustomerNew 按名称选中--
                         strSQL = @"SELECT a.ID,HouseNo,HouseUse,j.Name as Consultant,c.Name AS HouseSrc,d.Name as HouseState,i.AI_Name as City,[Address],PerimeterInfo, e.Name AS HouseType,Area,[Floor],FloorSum,VillageInfo, Price,g.Name as [Property],BuildYear,f.Name as Fitment,Facility,h.Name as ShareReq,TradeReq,HouseDetail,a.HomeOwner,a.Customer FROM (select * from T_House where ID=@p0)a,T_BaseDetail c,T_BaseDetail d,T_BaseDetail e,T_BaseDetail f,T_BaseDetail g,T_BaseDetail h,T_AreaInfo i,T_Employee j WHERE d.ID=a.HouseState AND e.ID=a.HouseType AND f.ID=a.Fitment and c.ID=a.HouseSrc and g.ID=a.[Property] and h.ID=a.ShareReq and j.ID=a.Consultant and CInt(i.AI_Code)=a.City;";
                         DataSet ds1 = SQLAssistant.Execute(strSQL, strHouseID);
 

@@ -1294,7 +1294,7 @@ namespace HouseAgentCS
                 {
                     this.txtHouseCode.Text = dtHouse.Rows[0]["HouseNo"].ToString();
                     this.rbHouseUse.CheckedIndex = Convert.ToInt32(dtHouse.Rows[0]["HouseUse"].ToString());
-                    index = cbPerson.FindString(dtHouse.Rows[0]["Consultant"].ToString());
+                    index = cbPerson.FindStringExact(dtHouse.Rows[0]["Consultant"].ToString());
                     if (index != -1) { cbPerson.SelectedIndex = index; }
                     index = cbHouseSrc.FindString(dtHouse.Rows[0]["HouseSrc"].ToString());
                     if (index != -1) { cbHouseSrc.SelectedIndex = index; }
@@ -1380,7 +1380,7 @@ namespace HouseAgentCS
                 }
                 if(this.cbPerson.Items.Count>0)
                 {
-                    index = cbPerson.FindString(GlobalParams.employee);
+                    index = cbPerson.FindStringExact(GlobalParams.employee);
                     if (index != -1) { cbPerson.SelectedIndex = index; }
                 }
                 if(this.cbCity.Items.Count>0)
@@ -1414,7 +1414,7 @@ namespace HouseAgentCS
                 listSQL.Add(strSQL);
                 //保存房屋信息
                 strSQL = "INSERT INTO T_House(HouseNo,HouseUse,Consultant,HouseSrc,HouseState,City,[Address],PerimeterInfo,HouseType,Area,[Floor],FloorSum,VillageInfo,Price,[Property],BuildYear,Fitment,Facility,ShareReq,TradeReq,HouseDetail,HomeOwner,Customer,Creator,CreateTime,Filler,FillTime)" +
-                            "VALUES('" + SqlText(this.txtHouseCode.Text) + "'," + this.rbHouseUse.CheckedIndex + "," + ((cbPerson.SelectedItem.DataValue).ToString()) + "," + cbHouseSrc.SelectedItem.DataValue.ToString() + "," + cbHouseState.SelectedItem.DataValue.ToString() + "," + cbCity.SelectedItem.DataValue.ToString() + ",'" + SqlText(this.txtAddress.Text) + "',0," + this.cbHouseType.SelectedItem.DataValue.ToString() + "," + this.txtArea.Value.ToString() + "," + this.txtFloor.Value.ToString() + "," + this.txtFloorSum.Value.ToString() + ",0," + this.txtPrice.Value + "," + this.cbProperty.SelectedItem.DataValue.ToString() + "," + this.txtBuildYear.Value.ToString() + "," + this.cbFitment.SelectedItem.DataValue.ToString() + ",0," + this.cbShareReq.SelectedItem.DataValue.ToString() + ",'" + SqlText(this.txtRequire.Text) + "','" + SqlText(this.txtHouseMemo.Text) + "',0,@@IDENTITY," + GlobalParams.userID + ",'" + DateTime.Now.ToString() + "'," + GlobalParams.userID + ",'" + DateTime.Now.ToString() + "');";
+                            "VALUES('" + SqlText(this.txtHouseCode.Text) + "'," + this.rbHouseUse.CheckedIndex + "," + ((cbPerson.SelectedItem.DataValue).ToString()) + "," + cbHouseSrc.SelectedItem.DataValue.ToString() + "," + cbHouseState.SelectedItem.DataValue.ToString() + "," + cbCity.SelectedItem.DataValue.ToString() + ",'" + SqlText(this.txtAddress.Text) + "',0," + this.cbHouseType.SelectedItem.DataValue.ToString() + "," + this.txtArea.Value.ToString() + "," + this.txtFloor.Value.ToString() + "," + this.txtFloorSum.Value.ToString() + ",0," + this.txtPrice.Value + "," + this.cbProperty.SelectedItem.DataValue.ToString() + "," + this.txtBuildYear.Value.ToString() + "," + this.cbFitment.SelectedItem.DataValue.ToString() + ",0," + this.cbShareReq.SelectedItem.DataValue.ToString() + ",'" + SqlText(this.txtRequire.Text) + "','" + SqlText(this.txtHouseMemo.Text) + "',0,@@IDENTITY," + GlobalParams.userID + ",'" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'," + GlobalParams.userID + ",'" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "');";
                 listSQL.Add(strSQL);
                 //保存配套设施
                 strSQL = "INSERT INTO T_HouseFacility(HouseID,Kitchen,Toilet,KTShare,Bed,Furniture,CableNetwork,SatelliteNetwork,IPTVNetwork,WideBand,Fiber,Telephone,WaterHeater,TV,LCDTV,AirCondition,Washer,Icebox,Gas,Radiator,Carport,Other)" +
@@ -1425,7 +1425,7 @@ namespace HouseAgentCS
             else
             {
                 //保存房屋信息
-                strSQL = "UPDATE T_House SET HouseNo='" + SqlText(this.txtHouseCode.Text) + "',HouseUse=" + this.rbHouseUse.CheckedIndex + ",Consultant=" + this.cbPerson.SelectedItem.DataValue.ToString() + ",HouseSrc=" + cbHouseSrc.SelectedItem.DataValue.ToString() + ",HouseState=" + cbHouseState.SelectedItem.DataValue.ToString() + ",City=" + cbCity.SelectedItem.DataValue.ToString() + ",[Address]='" + SqlText(this.txtAddress.Text) + "',PerimeterInfo=0,HouseType=" + this.cbHouseType.SelectedItem.DataValue.ToString() + ",Area=" + this.txtArea.Value.ToString() + ",[Floor]=" + this.txtFloor.Value.ToString() + ",FloorSum=" + this.txtFloorSum.Value.ToString() + ",VillageInfo=0,Price=" + this.txtPrice.Value + ",[PROPERTY]=" + this.cbProperty.SelectedItem.DataValue.ToString() + ",BuildYear=" + this.txtBuildYear.Value.ToString() + ",Fitment=" + this.cbFitment.SelectedItem.DataValue.ToString() + ",ShareReq=" + this.cbShareReq.SelectedItem.DataValue.ToString() + ",TradeReq='" + SqlText(this.txtRequire.Text) + "',HouseDetail='" + SqlText(this.txtHouseMemo.Text) + "',Filler=" + GlobalParams.userID + ",FillTime='" + DateTime.Now.ToString() + "' WHERE ID=" + HouseID;
+                strSQL = "UPDATE T_House SET HouseNo='" + SqlText(this.txtHouseCode.Text) + "',HouseUse=" + this.rbHouseUse.CheckedIndex + ",Consultant=" + this.cbPerson.SelectedItem.DataValue.ToString() + ",HouseSrc=" + cbHouseSrc.SelectedItem.DataValue.ToString() + ",HouseState=" + cbHouseState.SelectedItem.DataValue.ToString() + ",City=" + cbCity.SelectedItem.DataValue.ToString() + ",[Address]='" + SqlText(this.txtAddress.Text) + "',PerimeterInfo=0,HouseType=" + this.cbHouseType.SelectedItem.DataValue.ToString() + ",Area=" + this.txtArea.Value.ToString() + ",[Floor]=" + this.txtFloor.Value.ToString() + ",FloorSum=" + this.txtFloorSum.Value.ToString() + ",VillageInfo=0,Price=" + this.txtPrice.Value + ",[PROPERTY]=" + this.cbProperty.SelectedItem.DataValue.ToString() + ",BuildYear=" + this.txtBuildYear.Value.ToString() + ",Fitment=" + this.cbFitment.SelectedItem.DataValue.ToString() + ",ShareReq=" + this.cbShareReq.SelectedItem.DataValue.ToString() + ",TradeReq='" + SqlText(this.txtRequire.Text) + "',HouseDetail='" + SqlText(this.txtHouseMemo.Text) + "',Filler=" + GlobalParams.userID + ",FillTime='" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "' WHERE ID=" + HouseID;
                 listSQL.Add(strSQL);
                 //保存客户信息
                 strSQL = "UPDATE T_Customer SET Name='" + SqlText(this.txtName.Text) + "',Telephone='" + SqlText(this.txtTelephone.Text) + "',Handphone='" + SqlText(this.txtHandphone.Text) + "',Email='',QQ='',MSN='',Other='" + SqlText(this.txtPersonDesc.Text) + "' WHERE ID=" + CustomerID;

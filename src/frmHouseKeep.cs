@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows.Forms;
 using System.Data;
 
@@ -31,7 +32,7 @@ namespace HouseAgentCS
             sqlList.Add(strSQL);
             string cause = this.txtCause.Text == null ? "" : this.txtCause.Text.Replace("'", "''");
             strSQL = "INSERT INTO T_HouseHistory(HouseID,OldState,NewState,Cause,ChangeDate,Maker) Values("
-                + strHouseID + "," + old + ",34,'" + cause + "','" + DateTime.Now.ToString() + "'," + GlobalParams.userID + ");";
+                + strHouseID + "," + old + ",34,'" + cause + "','" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'," + GlobalParams.userID + ");";
             sqlList.Add(strSQL);
             DBAssistant.SQLAssistant.ExecuteTrans(sqlList);
             this.DialogResult = DialogResult.OK;

@@ -46,7 +46,7 @@ namespace HouseAgentCS
             // NewState must match the value set in the UPDATE above; doubled quotes turn it's into
             // it''s inside the literal.
             strSQL = "INSERT INTO T_HouseHistory(HouseID,OldState,NewState,Cause,ChangeDate,Maker) Values(" +
-                        houseID + "," + oldState + ",35,'" + txtCause.Text.Replace("'", "''") + "','" + DateTime.Now.ToString()
+                        houseID + "," + oldState + ",35,'" + txtCause.Text.Replace("'", "''") + "','" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)
                         + "'," + GlobalParams.userID + ");";
             lstSQL.Add(strSQL);
             SQLAssistant.ExecuteTrans(lstSQL);

@@ -442,7 +442,7 @@ namespace HouseAgentCS
             // 
             this.txtSumPercent.Location = new System.Drawing.Point(77, 235);
             this.txtSumPercent.MaskInput = "{LOC}nnn.nn";
-            this.txtSumPercent.MaxValue = 101;
+            this.txtSumPercent.MaxValue = 100;
             this.txtSumPercent.MinValue = 0;
             this.txtSumPercent.Name = "txtSumPercent";
             this.txtSumPercent.NullText = "0.00";

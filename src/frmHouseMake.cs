@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using Infragistics;
 using DBAssistant;
@@ -142,7 +143,7 @@ namespace HouseAgentCS
                     strArray.Add(strSQL);
 
                     //添加历史记录表
-                    strSQL = "INSERT INTO T_HouseHistory(HouseID,OldState,NewState,Cause,Contract,ChangeDate,Maker) Values(" + strHouseID + "," + strHouseState + ",35,'签约成交','" + txtPath.Text.Replace("'", "''") + "','" + System.DateTime.Now.ToString() + "'," + GlobalParams.userID + ");";
+                    strSQL = "INSERT INTO T_HouseHistory(HouseID,OldState,NewState,Cause,Contract,ChangeDate,Maker) Values(" + strHouseID + "," + strHouseState + ",33,'签约成交','" + txtPath.Text.Replace("'", "''") + "','" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'," + GlobalParams.userID + ");";
                     strArray.Add(strSQL);
 
                     //此处涉及到添加交易客户姓名、联系电话、联系地址问题
@@ -151,7 +152,7 @@ namespace HouseAgentCS
 
                     //合同信息表
                     strSQL = "INSERT INTO T_HouseContract(HouseID,Customer,CustomerType,TradeType,ContractPath,ContractDate,StartDate,EndDate,Price,PayMode,CustomerFee,HOFee,DeductSumScale,DeductInfo,BonusInfo,MakeDate) Values(" + strHouseID + ",@@IDENTITY," + "0" + ",";
-                    strSQL += rbTradeType.CheckedIndex.ToString() + ",'" + txtPath.Text.Replace("'", "''") + "','" + dtContractDate.DateTime.ToString() + "','" + dtStartDate.DateTime.ToString() + "','" + dtEndDate.DateTime.ToString() + "','" + txtTradeAmount.Value.ToString() + "'," + cbPaymode.SelectedItem.DataValue.ToString() + ",'" + txtCustomerFee.Value.ToString() + "','" + txtHouseOwnerFee.Value.ToString() + "','" + txtSumFee.Value.ToString() + "','" + txtSumPercent.Value.ToString() + "','" + txtSumAmount.Value.ToString() + "','" + System.DateTime.Now.ToString() + "');";
+                    strSQL += rbTradeType.CheckedIndex.ToString() + ",'" + txtPath.Text.Replace("'", "''") + "','" + dtContractDate.DateTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "','" + dtStartDate.DateTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "','" + dtEndDate.DateTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "','" + txtTradeAmount.Value.ToString() + "'," + cbPaymode.SelectedItem.DataValue.ToString() + ",'" + txtCustomerFee.Value.ToString() + "','" + txtHouseOwnerFee.Value.ToString() + "','" + txtSumFee.Value.ToString() + "','" + txtSumPercent.Value.ToString() + "','" + txtSumAmount.Value.ToString() + "','" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "');";
                     strArray.Add(strSQL);
 
                     SQLAssistant.ExecuteTrans(strArray);
@@ -179,69 +180,65 @@ namespace HouseAgentCS
                     {
                         DataSet dsData = SQLAssistant.Execute("SELECT Customer FROM T_HouseContract WHERE ID=" + strContractID);
                         string strCustomerID = dsData.Tables[0].Rows[0]["Customer"].ToString();
+                        //全部语句在同一事务中执行
+                        List<string> strArray = new List<string>(gvData.Rows.Count + 4);
                         //处理客户信息表
                         strSQL = "DELETE FROM T_CustomerForTrade WHERE ID=" + strCustomerID + ";";
-                        SQLAssistant.ExecuteNonQuery(strSQL);
+                        strArray.Add(strSQL);
                         strSQL = "INSERT INTO T_CustomerForTrade(Code,Name,Tel,Addr) Values('','" + txtCustomerName.Text.Replace("'", "''") + "','" + txtCustomerTele.Text.Replace("'", "''") + "','" + txtCustomerAddr.Text.Replace("'", "''") + "');";
-                        SQLAssistant.ExecuteNonQuery(strSQL);
-
-                        dsData = SQLAssistant.Execute("SELECT top 1 ID FROM T_CustomerForTrade Order by ID desc");
-                        strCustomerID = dsData.Tables[0].Rows[0]["ID"].ToString();
-
+                        strArray.Add(strSQL);
 
                         //新建立的交易客户
-                        strSQL = "UPDATE T_HouseContract SET Customer=" + strCustomerID + ",CustomerType=0,TradeType=";
-                        strSQL += rbTradeType.CheckedIndex.ToString() + ",ContractPath='" + txtPath.Text.Replace("'", "''") + "',ContractDate='" + dtContractDate.DateTime.ToString() + "',StartDate='" + dtStartDate.DateTime.ToString() + "',EndDate='" + dtEndDate.DateTime.ToString() + "',Price='" + txtTradeAmount.Value.ToString() + "',PayMode=" + cbPaymode.SelectedItem.DataValue.ToString() + ",CustomerFee='" + txtCustomerFee.Value.ToString() + "',HOFee='" + txtHouseOwnerFee.Value.ToString() + "',DeductSumScale='" + txtSumFee.Value.ToString() + "',DeductInfo='" + txtSumPercent.Value.ToString() + "',BonusInfo='" + txtSumAmount.Value.ToString() + "',MakeDate='" + System.DateTime.Now.ToString() + "' WHERE ID=" + strContractID;
-                        SQLAssistant.ExecuteNonQuery(strSQL);
+                        strSQL = "UPDATE T_HouseContract SET Customer=@@IDENTITY,CustomerType=0,TradeType=";
+                        strSQL += rbTradeType.CheckedIndex.ToString() + ",ContractPath='" + txtPath.Text.Replace("'", "''") + "',ContractDate='" + dtContractDate.DateTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "',StartDate='" + dtStartDate.DateTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "',EndDate='" + dtEndDate.DateTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "',Price='" + txtTradeAmount.Value.ToString() + "',PayMode=" + cbPaymode.SelectedItem.DataValue.ToString() + ",CustomerFee='" + txtCustomerFee.Value.ToString() + "',HOFee='" + txtHouseOwnerFee.Value.ToString() + "',DeductSumScale='" + txtSumFee.Value.ToString() + "',DeductInfo='" + txtSumPercent.Value.ToString() + "',BonusInfo='" + txtSumAmount.Value.ToString() + "',MakeDate='" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "' WHERE ID=" + strContractID;
+                        strArray.Add(strSQL);
 
 
-                        //合同提成表
-                        if (gvData.Rows.Count > 0)
+                        //合同提成表：以前添加的数据全部删除，重新添加
+                        strSQL = "DELETE FROM T_HouseContractPercent WHERE ContractID=" + strContractID;
+                        strArray.Add(strSQL);
+
+                        for (int i = 0; i < gvData.Rows.Count; i++)
                         {
-                            List<string> strArray = new List<string>(gvData.Rows.Count + 1);
-
-                            //修改的即以前添加的数据全部删除，重新添加
-                            strSQL = "DELETE FROM T_HouseContractPercent WHERE ContractID=" + strContractID;
+                            strSQL = "INSERT INTO T_HouseContractPercent(ContractID,EmployeeID,PercentVal,PerAmount) Values(" + strContractID + "," + gvData.Rows[i].Cells[0].Value.ToString() + ",'";
+                            strSQL += gvData.Rows[i].Cells[2].Value.ToString() + "','" + gvData.Rows[i].Cells[3].Value.ToString() + "');";
                             strArray.Add(strSQL);
-
-                            for (int i = 0; i < gvData.Rows.Count; i++)
-                            {
-                                strSQL = "INSERT INTO T_HouseContractPercent(ContractID,EmployeeID,PercentVal,PerAmount) Values(" + strContractID + "," + gvData.Rows[i].Cells[0].Value.ToString() + ",'";
-                                strSQL += gvData.Rows[i].Cells[2].Value.ToString() + "','" + gvData.Rows[i].Cells[3].Value.ToString() + "');";
-                                strArray.Add(strSQL);
-                            }
-                            SQLAssistant.ExecuteTrans(strArray);
                         }
+                        SQLAssistant.ExecuteTrans(strArray);
                     }
                     else if (nFlag == 2)			//删除
                     {
                         //删除交易客户
                         DataSet dsData = SQLAssistant.Execute("SELECT Customer FROM T_HouseContract WHERE ID=" + strContractID);
                         string strCustomerID = dsData.Tables[0].Rows[0]["Customer"].ToString();
+                        List<string> strArray = new List<string>(4);
                         strSQL = "DELETE FROM T_CustomerForTrade WHERE ID=" + strCustomerID + ";";
-                        SQLAssistant.ExecuteNonQuery(strSQL);
+                        strArray.Add(strSQL);
 
                         //删除合同提成表
                         strSQL = "DELETE FROM T_HouseContractPercent WHERE ContractID=" + strContractID;
-                        SQLAssistant.ExecuteNonQuery(strSQL);
+                        strArray.Add(strSQL);
 
                         //删除合同
                         strSQL = "DELETE FROM T_HouseContract WHERE ID=" + strContractID;
-                        SQLAssistant.ExecuteNonQuery(strSQL);
+                        strArray.Add(strSQL);
 
                         //修改房屋状态，还原
                         if (cbHistoryContract.Items.Count == 1)
                         {
                             strSQL = "UPDATE T_House SET HouseState=32 WHERE ID=" + strHouseID;
-                            SQLAssistant.ExecuteNonQuery(strSQL);
+                            strArray.Add(strSQL);
                         }
+                        SQLAssistant.ExecuteTrans(strArray);
                     }
                 }
                 this.DialogResult = DialogResult.OK;
                 this.Close();
             }
-            catch
-            { }
+            catch (Exception err)
+            {
+                MessageBox.Show(err.Message);
+            }
         }
 
         /// <summary>

@@ -70,9 +70,13 @@ namespace HouseAgentCS
 			if (EmployeeID!="")		//修改数据记录
 			{
 				strEmployeeID=EmployeeID;
-				// The match is by display name, so the first employee with that name is chosen. If
-				// no name matches, the selection is left unchanged.
-				selectindex = this.cbEmployee.FindString(EmployeeName);
+				// The match is by employee ID. If no item has it, the selection is left unchanged.
+				selectindex = -1;
+				for (int i=0;i<this.cbEmployee.Items.Count;i++)
+				{
+					if (this.cbEmployee.Items[i].DataValue.ToString() == EmployeeID)
+						selectindex = i;
+				}
 				if( selectindex != -1 )
 					this.cbEmployee.SelectedIndex = selectindex;
 				this.txtPercent.Value = Percent;
@@ -89,9 +93,13 @@ namespace HouseAgentCS
 		//确定按钮
 		private void btnOK_Click(object sender, System.EventArgs e)
 		{
+			if (this.cbEmployee.SelectedItem == null || this.txtPercent.Value == null)
+			{
+				MessageBox.Show("请选择业务员并输入分成比例！");
+				return;
+			}
 			strPercent=this.txtPercent.Value.ToString();
 			strAmount=this.txtPercentAmount.Value.ToString();
-			// An employee must be selected here, since SelectedItem is read without a check.
 			strEmployeeID=this.cbEmployee.SelectedItem.DataValue.ToString();
 			strEmployeeName=this.cbEmployee.SelectedItem.DisplayText;
 			
@@ -200,7 +208,7 @@ namespace HouseAgentCS
 			this.txtPercent.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
 			this.txtPercent.Location = new System.Drawing.Point(83, 44);
 			this.txtPercent.MaskInput = "{LOC}nnn.nn";
-			this.txtPercent.MaxValue = ((object)(101));
+			this.txtPercent.MaxValue = ((object)(100));
 			this.txtPercent.MinValue = ((object)(0));
 			this.txtPercent.Name = "txtPercent";
 			this.txtPercent.NullText = "0.00";

@@ -38,8 +38,8 @@ namespace HouseAgentCS
             //房产绑定
             ds = SQLAssistant.Execute("SELECT ID,Name FROM T_BaseDetail where BaseID=4 order by COrder");
             // Each item stores the row ID as its value and shows Name as its text. The edit
-            // lookups below match stored values against this text with FindString, so the lists
-            // must be filled before those lookups run.
+            // lookups below match stored values against this text, so the lists must be filled
+            // before those lookups run.
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 cbProperty.Items.Add(ds.Tables[0].Rows[i]["ID"].ToString(),ds.Tables[0].Rows[i]["Name"].ToString());
 
@@ -78,7 +78,7 @@ namespace HouseAgentCS
             ds = SQLAssistant.Execute("SELECT AI_Name,AI_Code from T_AreaInfo,T_Options WHERE AI_Layer='4' AND AI_ParentCode=City AND AI_Name <>'市辖区'");
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 cbCity.Items.Add(ds.Tables[0].Rows[i]["AI_Code"].ToString(),ds.Tables[0].Rows[i]["AI_Name"].ToString());
-            // j holds each FindString result in turn. -1 means no item matched, and the current
+            // j holds each lookup's result in turn. -1 means no item matched, and the current
             // selection is then left unchanged.
             int j = 0;
 
@@ -100,7 +100,7 @@ namespace HouseAgentCS
 
                     // The consultant is matched by the text of the stored value. An unmatched or
                     // empty value leaves no consultant selected.
-                    j = cbPerson.FindString(dtHouse.Rows[0]["Consultant"].ToString());
+                    j = cbPerson.FindStringExact(dtHouse.Rows[0]["Consultant"].ToString());
                     if (j != -1)
                         cbPerson.SelectedIndex = j;
 
@@ -278,7 +278,7 @@ namespace HouseAgentCS
                 // selected.
                 if (cbPerson.Items.Count > 0)
                 {
-                    j = cbPerson.FindString(GlobalParams.employee);
+                    j = cbPerson.FindStringExact(GlobalParams.employee);
                     if (j != -1)
                         cbPerson.SelectedIndex = j;
                 }

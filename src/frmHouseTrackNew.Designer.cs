@@ -3,6 +3,7 @@ namespace HouseAgentCS {
 	using System.ComponentModel;
 	using System.Drawing;
 	using System.Data;
+	using System.Globalization;
 	using Infragistics.Win;
 	using Infragistics.Win.Misc;
 	using DBAssistant;
@@ -276,7 +277,11 @@ namespace HouseAgentCS {
 			if(EmployeeID != "")
 			{
 				this.strEmployeeID = EmployeeID;
-				intIndex = this.cbEmployee.FindString(EmployeeName);
+				intIndex = -1;
+				for(int i=0;i<this.cbEmployee.Items.Count;i++)
+				{
+					if(this.cbEmployee.Items[i].DataValue.ToString() == EmployeeID) intIndex = i;
+				}
 				if(intIndex != -1)
 				{
 					this.cbEmployee.SelectedIndex = intIndex;
@@ -297,8 +302,13 @@ namespace HouseAgentCS {
 
 		private void btnOK_Click(object sender, System.EventArgs e)
 		{
-			this.strStartDate = this.dtStartDate.DateTime.ToString();
+			this.strStartDate = this.dtStartDate.DateTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
 			this.strContent = this.txtContent.Value.ToString();
+			if(this.cbEmployee.SelectedItem == null)
+			{
+				System.Windows.Forms.MessageBox.Show("请选择跟进人！");
+				return;
+			}
 			this.strEmployeeID = this.cbEmployee.SelectedItem.DataValue.ToString();
 			this.strEmployeeName = this.cbEmployee.SelectedItem.DisplayText;
 			string sqlContent = this.strContent.Replace("'", "''");

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -50,6 +51,18 @@ namespace HouseAgentCS.Tests
         {
             Grid.ClearSelection();
             Grid.Rows[row].Selected = true;
+        }
+
+        // A click on a cell of the first row, as the commission grid of 签约 takes it (column 4 edits, 5 removes).
+        private static void CellClick(DataGridView gv, int column)
+        {
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(gv, new object[] { new DataGridViewCellEventArgs(column, 0) });
+        }
+
+        // 张三丰 is listed before 张三, whose name begins his.
+        private static void TwoEmployees()
+        {
+            SQLAssistant.ExecuteNonQuery("INSERT INTO T_Employee(ID,Code,Name) VALUES(2,'0002','张三丰'),(3,'0003','张三')");
         }
 
         // An owner and a listing of the given use, state, type, price and address.
@@ -197,12 +210,16 @@ namespace HouseAgentCS.Tests
             Assert.Equal(new[] { "您确认恢复该房源状态为正常吗？" }, texts);
             Assert.Equal("32", Rows("SELECT HouseState FROM T_House"));
             Assert.Equal("1|32|35|业主暂不出售|1;1|35|34|客户已交定金|1", Rows("SELECT HouseID,OldState,NewState,Cause,Maker FROM T_HouseHistory ORDER BY ID"));
+            // The change dates are ones the database reads as dates.
+            string today = DateTime.Today.ToString("yyyy-MM-dd");
+            Assert.Equal(today + ";" + today, Rows("SELECT date(ChangeDate) FROM T_HouseHistory ORDER BY ID"));
         }
 
         [Fact]
         public void ContractIsMadeWithACommissionLineEditedAndDeleted()
         {
             House("H1", 0, 32, 13, 80, "天河路1号");
+            TwoEmployees();
             Show(0);
             Select(0);
             // Editing the contract of a listing that has none is refused.
@@ -219,7 +236,12 @@ namespace HouseAgentCS.Tests
                 Ui.Field<UltraCurrencyEditor>(f, "txtCustomerFee").Value = 10000;
                 Ui.Field<UltraCurrencyEditor>(f, "txtHouseOwnerFee").Value = 6000;
                 Ui.Field<UltraNumericEditor>(f, "txtSumPercent").Value = 50;       // 8000 to share
-                Ui.Answer(() => Ui.Click(f, "btnAddPercent"), p => { Ui.Field<UltraNumericEditor>(p, "txtPercent").Value = 25; Ui.Click(p, "btnOK"); });
+                Ui.Answer(() => Ui.Click(f, "btnAddPercent"), p =>
+                {
+                    Ui.Field<UltraComboEditor>(p, "cbEmployee").SelectedIndex = 2;     // 张三
+                    Ui.Field<UltraNumericEditor>(p, "txtPercent").Value = 25;
+                    Ui.Click(p, "btnOK");
+                });
                 Ui.Click(f, "btnOK");
             });
             string made = Cells("gcHouseState");
@@ -228,45 +250,112 @@ namespace HouseAgentCS.Tests
             string stored = Rows(contract);
 
             Select(0);
-            string shown = null;
+            string shown = null, lineEmployee = null;
             Ui.Answer(() => Ui.Click(admin, "TBHouseEditContract"), f =>
             {
                 shown = string.Join(" ", Ui.Field<UltraComboEditor>(f, "cbPaymode").SelectedItem.DisplayText, Ui.Field<UltraTextEditor>(f, "txtCustomerName").Text,
                     Ui.Field<UltraTextEditor>(f, "txtCustomerTele").Text, Ui.Field<UltraTextEditor>(f, "txtCustomerAddr").Text);
+                Ui.Answer(() => CellClick(Ui.Field<DataGridView>(f, "gvData"), 4), p =>
+                {
+                    lineEmployee = Ui.Field<UltraComboEditor>(p, "cbEmployee").SelectedItem.DisplayText;
+                    Ui.Click(p, "btnOK");
+                });
                 Ui.Field<UltraComboEditor>(f, "cbPaymode").SelectedIndex = 2;      // 分期付款
                 Ui.Click(f, "btnOK");
             });
             string edited = Rows(contract);
+
+            // An edit that removes the only commission line leaves the contract with none.
+            Select(0);
+            Ui.Answer(() => Ui.Click(admin, "TBHouseEditContract"), f => { CellClick(Ui.Field<DataGridView>(f, "gvData"), 5); Ui.Click(f, "btnOK"); });
+            int lines = Q("SELECT ID FROM T_HouseContractPercent").Rows.Count;
 
             Select(0);
             Ui.Answer(() => Ui.Click(admin, "TBHouseMakeDel"), f => Ui.Click(f, "btnOK"));
 
             Assert.Equal(new[] { "对不起！该房源未成交，无法修改签约信息！" }, refused);
             Assert.Equal("成交", made);
-            Assert.Equal("800000|28|10000|6000|16000|李四|13700002222|越秀区东风路1号|1|25|2000", stored);
+            Assert.Equal("800000|28|10000|6000|16000|李四|13700002222|越秀区东风路1号|3|25|2000", stored);
             Assert.Equal("按揭 李四 13700002222 越秀区东风路1号", shown);
-            Assert.Equal("800000|29|10000|6000|16000|李四|13700002222|越秀区东风路1号|1|25|2000", edited);
+            Assert.Equal("张三", lineEmployee);
+            Assert.Equal("800000|29|10000|6000|16000|李四|13700002222|越秀区东风路1号|3|25|2000", edited);
+            Assert.Equal(0, lines);
             Assert.Equal("0 0 0", Q("SELECT ID FROM T_HouseContract").Rows.Count + " " + Q("SELECT ID FROM T_HouseContractPercent").Rows.Count + " " + Q("SELECT ID FROM T_CustomerForTrade").Rows.Count);
             Assert.Equal("正常", Cells("gcHouseState"));
+        }
+
+        [Fact]
+        public void AFailedContractEditIsShownAndChangesNothing()
+        {
+            House("H1", 0, 32, 13, 80, "天河路1号");
+            Show(0);
+            Select(0);
+            Ui.Answer(() => Ui.Click(admin, "TBHouseMake"), f => { Ui.Field<UltraTextEditor>(f, "txtCustomerName").Text = "李四"; Ui.Click(f, "btnOK"); });
+            const string contract = "SELECT c.ID,c.PayMode,t.Name FROM T_HouseContract c,T_CustomerForTrade t WHERE t.ID=c.Customer";
+            string stored = Rows(contract);
+
+            // 付款方式 emptied in 基础数据, so the edit has no pay mode to save.
+            SQLAssistant.ExecuteNonQuery("DELETE FROM T_BaseDetail WHERE BaseID=10");
+            Select(0);
+            List<string> texts = null;
+            Ui.Answer(() => Ui.Click(admin, "TBHouseEditContract"), f =>
+            {
+                Ui.Field<UltraTextEditor>(f, "txtCustomerName").Text = "王五";
+                texts = Ui.Answer(() => Ui.Click(f, "btnOK"), Ui.OK);
+                Ui.Click(f, "btnCancel");
+            });
+
+            Assert.Single(texts);
+            Assert.Equal(stored, Rows(contract));
+        }
+
+        [Fact]
+        public void HistoryContractsAreListedNewestFirst()
+        {
+            House("H1", 0, 32, 13, 80, "天河路1号");
+            Show(0);
+            Func<DateTime, Action<Form>> sign = date => f => { Ui.Field<UltraDateTimeEditor>(f, "dtContractDate").DateTime = date; Ui.Click(f, "btnOK"); };
+            Select(0);
+            Ui.Answer(() => Ui.Click(admin, "TBHouseMake"), sign(new DateTime(2027, 1, 15)));
+            Select(0);
+            Ui.Answer(() => Ui.Click(admin, "TBHouseMake"), Ui.Yes, sign(new DateTime(2026, 12, 1)));
+
+            Select(0);
+            string first = null;
+            Ui.Answer(() => Ui.Click(admin, "TBHouseEditContract"), f =>
+            {
+                first = Ui.Field<UltraComboEditor>(f, "cbHistoryContract").SelectedItem.DisplayText;
+                Ui.Click(f, "btnCancel");
+            });
+            Assert.Equal(new DateTime(2027, 1, 15), Convert.ToDateTime(first));
         }
 
         [Fact]
         public void FollowUpsAreAddedAndManagedNewEditDelete()
         {
             House("H1", 0, 32, 13, 80, "天河路1号");
+            TwoEmployees();
             Show(0);
             Select(0);
             Ui.Answer(() => Ui.Click(admin, "TBHouseTrackNew"), f => { Ui.Field<UltraTextEditor>(f, "txtContent").Text = "带客户看房"; Ui.Click(f, "btnOK"); });
 
-            string listed = null, editing = null, afterNew = null, afterEdit = null, afterDelete = null;
+            string listed = null, editing = null, editingBy = null, afterNew = null, afterEdit = null, afterDelete = null;
             Select(0);
             Ui.Answer(() => Ui.Click(admin, "TBHouseTrackEdit"), m =>
             {
                 DataGridView gv = Ui.Field<DataGridView>(m, "gvData");
                 Func<string> contents = () => string.Join(",", gv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["EmployeeName"].Value + ":" + r.Cells["TrackContent"].Value));
                 listed = contents();
-                Ui.Answer(() => Ui.Click(m, "TBNew"), f => { Ui.Field<UltraTextEditor>(f, "txtContent").Text = "客户还价"; Ui.Click(f, "btnOK"); });
+                Ui.Answer(() => Ui.Click(m, "TBNew"), f =>
+                {
+                    Ui.Field<UltraComboEditor>(f, "cbEmployee").SelectedIndex = 2;     // 张三
+                    Ui.Field<UltraTextEditor>(f, "txtContent").Text = "客户还价";
+                    Ui.Click(f, "btnOK");
+                });
                 afterNew = contents();
+                gv.ClearSelection();
+                gv.Rows[1].Selected = true;
+                Ui.Answer(() => Ui.Click(m, "TBEdit"), f => { editingBy = Ui.Field<UltraComboEditor>(f, "cbEmployee").SelectedItem.DisplayText; Ui.Click(f, "btnOK"); });
                 gv.ClearSelection();
                 gv.Rows[0].Selected = true;
                 Ui.Answer(() => Ui.Click(m, "TBEdit"), f => { editing = Ui.Field<UltraTextEditor>(f, "txtContent").Text; Ui.Field<UltraTextEditor>(f, "txtContent").Text = "带客户二次看房"; Ui.Click(f, "btnOK"); });
@@ -279,9 +368,10 @@ namespace HouseAgentCS.Tests
             });
 
             Assert.Equal("管理员:带客户看房", listed);
-            Assert.Equal("管理员:带客户看房,管理员:客户还价", afterNew);
+            Assert.Equal("管理员:带客户看房,张三:客户还价", afterNew);
             Assert.Equal("带客户看房", editing);
-            Assert.Equal("管理员:带客户二次看房,管理员:客户还价", afterEdit);
+            Assert.Equal("管理员:带客户二次看房,张三:客户还价", afterEdit);
+            Assert.Equal("张三", editingBy);
             Assert.Equal("管理员:带客户二次看房", afterDelete);
             Assert.Equal("1|1|带客户二次看房", Rows("SELECT HouseID,EmployeeID,TrackContent FROM T_HouseTrack"));
         }
