@@ -10,11 +10,11 @@ namespace HouseAgentCS
         /// </summary>
         public enum HouseFilterTypes
         {
-            NORMAL,         // 所有房源
-            NORMAL_SALE_H,  // 待出售
-            NORMAL_SALE_C,  // 待出租
-            NORMAL_RENT,    // 已出售
-            NORMAL_RENT_H,  // 已出租
+            ALL,            // 所有房源
+            FOR_SALE,       // 待出售
+            FOR_RENT,       // 待出租
+            SOLD,           // 已出售
+            RENTED,         // 已出租
             LOST,           // 失效
             KEEP            // 保留
         }
@@ -26,7 +26,7 @@ namespace HouseAgentCS
         {
             NEW_DEAL,
             ALTER_DEAL,
-            DLETE_DEAL
+            DELETE_DEAL
         }
     }
 }

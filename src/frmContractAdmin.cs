@@ -27,7 +27,7 @@ namespace HouseAgentCS
             dlg.TransferWinFormValue(
                 gvData.SelectedRows[0].Cells["HouseID"].Value.ToString(),
                 gvData.SelectedRows[0].Cells["HouseNo"].Value.ToString(),
-                e.Tool.Key == "TBEdit" ? (int)CS.HouseMakeAdminTypes.ALTER_DEAL : (int)CS.HouseMakeAdminTypes.DLETE_DEAL);
+                e.Tool.Key == "TBEdit" ? (int)CS.HouseMakeAdminTypes.ALTER_DEAL : (int)CS.HouseMakeAdminTypes.DELETE_DEAL);
             if (dlg.ShowDialog() != DialogResult.OK)
             {
                 return;

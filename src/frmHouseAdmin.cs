@@ -343,7 +343,7 @@ namespace HouseAgentCS
                         strHouseID = gvData.SelectedRows[0].Cells["gcHouseID"].Value.ToString();
                         strHouseState = gvData.SelectedRows[0].Cells["gcHouseState"].Value.ToString();
 
-                        // Deleting a contract goes through the same dialog in DLETE_DEAL mode and,
+                        // Deleting a contract goes through the same dialog in DELETE_DEAL mode and,
                         // as with editing, only for houses shown as 成交.
                         if (strHouseState == "成交")
                         {
@@ -354,7 +354,7 @@ namespace HouseAgentCS
                             dlg.TransferWinFormValue(
                                 strHouseID,
                                 gvData.SelectedRows[0].Cells["gcHouseNo"].Value.ToString(),
-                                (int)CS.HouseMakeAdminTypes.DLETE_DEAL);
+                                (int)CS.HouseMakeAdminTypes.DELETE_DEAL);
 
                             if (dlg.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                                 return;
@@ -567,20 +567,20 @@ namespace HouseAgentCS
                 // state each flag preselects.
                 switch (nFilterFlag)
                 {
-                    case (int) CS.HouseFilterTypes.NORMAL:
+                    case (int) CS.HouseFilterTypes.ALL:
                         ((ComboBoxTool)this.ultraToolbarsManager.Toolbars[1].Tools["TBHouseState"]).SelectedIndex = 0;
                         break;
-                    case (int) CS.HouseFilterTypes.NORMAL_SALE_H:
+                    case (int) CS.HouseFilterTypes.FOR_SALE:
                         ((ComboBoxTool)this.ultraToolbarsManager.Toolbars[1].Tools["TBHouseState"]).SelectedIndex = 1;
 
                         break;
-                    case (int) CS.HouseFilterTypes.NORMAL_SALE_C:
+                    case (int) CS.HouseFilterTypes.FOR_RENT:
                         ((ComboBoxTool)this.ultraToolbarsManager.Toolbars[1].Tools["TBHouseState"]).SelectedIndex = 1;
                         break;
-                    case (int)CS.HouseFilterTypes.NORMAL_RENT:
+                    case (int)CS.HouseFilterTypes.SOLD:
                         ((ComboBoxTool)this.ultraToolbarsManager.Toolbars[1].Tools["TBHouseState"]).SelectedIndex = 2;
                         break;
-                    case (int)CS.HouseFilterTypes.NORMAL_RENT_H:
+                    case (int)CS.HouseFilterTypes.RENTED:
                         ((ComboBoxTool)this.ultraToolbarsManager.Toolbars[1].Tools["TBHouseState"]).SelectedIndex = 2;
                         break;
                     case (int) CS.HouseFilterTypes.LOST:
@@ -1120,7 +1120,7 @@ namespace HouseAgentCS
 
             switch (nFilterFlag)
             {
-                case (int) CS.HouseFilterTypes.NORMAL:
+                case (int) CS.HouseFilterTypes.ALL:
                     // Floor1 joins the two numbers as text, for example Floor 3 and FloorSum 18
                     // give "3/18". All branches keep the a.Customer=0 condition and inner joins,
                     // so a house missing any of the joined lookup rows is not listed.
@@ -1130,28 +1130,28 @@ ShareReq,TradeReq,HouseDetail, b.Name as HomeOwner,b.Handphone AS Handphone,b.ID
 T_BaseDetail d,T_BaseDetail e,T_BaseDetail f WHERE a.HomeOwner=b.ID AND a.Customer=0 AND  
 d.ID=a.HouseState AND e.ID=a.HouseType AND f.ID=a.Fitment ";
                     break;
-                case (int) CS.HouseFilterTypes.NORMAL_SALE_H:
+                case (int) CS.HouseFilterTypes.FOR_SALE:
                     strSQL = @"SELECT a.ID AS HouseID,HouseNo,HouseUse,Consultant,HouseSrc,d.Name as HouseState,City, 
 e.Name AS HouseType,Area,CStr([Floor])+'/'+CStr(FloorSum) AS [Floor1], Price,[Property],BuildYear,f.Name as Fitment,Facility AS FacilityID,
 ShareReq,TradeReq,HouseDetail, b.Name as HomeOwner,b.Handphone AS Handphone,b.ID AS CustomerID FROM T_House a,T_HomeOwner b,
 T_BaseDetail d,T_BaseDetail e,T_BaseDetail f WHERE a.HomeOwner=b.ID AND a.Customer=0 AND  
 d.ID=a.HouseState AND e.ID=a.HouseType AND f.ID=a.Fitment and a.HouseUse=0 and a.HouseState=32";
                     break;
-                case (int) CS.HouseFilterTypes.NORMAL_SALE_C:
+                case (int) CS.HouseFilterTypes.FOR_RENT:
                     strSQL = @"SELECT a.ID AS HouseID,HouseNo,HouseUse,Consultant,HouseSrc,d.Name as HouseState,City, 
 e.Name AS HouseType,Area,CStr([Floor])+'/'+CStr(FloorSum) AS [Floor1], Price,[Property],BuildYear,f.Name as Fitment,Facility AS FacilityID,
 ShareReq,TradeReq,HouseDetail, b.Name as HomeOwner,b.Handphone AS Handphone,b.ID AS CustomerID FROM T_House a,T_HomeOwner b,
 T_BaseDetail d,T_BaseDetail e,T_BaseDetail f WHERE a.HomeOwner=b.ID AND a.Customer=0 AND  
 d.ID=a.HouseState AND e.ID=a.HouseType AND f.ID=a.Fitment and (a.HouseUse=1 or a.HouseUse=2) and a.HouseState=32";
                     break;
-                case (int) CS.HouseFilterTypes.NORMAL_RENT:
+                case (int) CS.HouseFilterTypes.SOLD:
                     strSQL = @"SELECT a.ID AS HouseID,HouseNo,HouseUse,Consultant,HouseSrc,d.Name as HouseState,City, 
 e.Name AS HouseType,Area,CStr([Floor])+'/'+CStr(FloorSum) AS [Floor1], Price,[Property],BuildYear,f.Name as Fitment,Facility AS FacilityID,
 ShareReq,TradeReq,HouseDetail, b.Name as HomeOwner,b.Handphone AS Handphone,b.ID AS CustomerID FROM T_House a,T_HomeOwner b,
 T_BaseDetail d,T_BaseDetail e,T_BaseDetail f WHERE a.HomeOwner=b.ID AND a.Customer=0 AND  
 d.ID=a.HouseState AND e.ID=a.HouseType AND f.ID=a.Fitment and a.HouseUse=0 and a.HouseState=33";
                     break;
-                case (int) CS.HouseFilterTypes.NORMAL_RENT_H:
+                case (int) CS.HouseFilterTypes.RENTED:
                     strSQL = @"SELECT a.ID AS HouseID,HouseNo,HouseUse,Consultant,HouseSrc,d.Name as HouseState,City, 
 e.Name AS HouseType,Area,CStr([Floor])+'/'+CStr(FloorSum) AS [Floor1], Price,[Property],BuildYear,f.Name as Fitment,Facility AS FacilityID,
 ShareReq,TradeReq,HouseDetail, b.Name as HomeOwner,b.Handphone AS Handphone,b.ID AS CustomerID FROM T_House a,T_HomeOwner b,
@@ -1259,19 +1259,19 @@ d.ID=a.HouseState AND e.ID=a.HouseType AND f.ID=a.Fitment ";
             // opened with.
             switch (nFilterFlag)
             {
-                case (int) CS.HouseFilterTypes.NORMAL:
+                case (int) CS.HouseFilterTypes.ALL:
                     strHouseUseSQL = "";
                     break;
-                case (int) CS.HouseFilterTypes.NORMAL_SALE_H:
+                case (int) CS.HouseFilterTypes.FOR_SALE:
                     strHouseUseSQL = " and a.HouseUse=0 and a.HouseState=32";
                     break;
-                case (int) CS.HouseFilterTypes.NORMAL_SALE_C:
+                case (int) CS.HouseFilterTypes.FOR_RENT:
                     strHouseUseSQL = " and (a.HouseUse=1 or a.HouseUse=2) and a.HouseState=32";
                     break;
-                case (int)CS.HouseFilterTypes.NORMAL_RENT:
+                case (int)CS.HouseFilterTypes.SOLD:
                     strHouseUseSQL = " and a.HouseUse=0 and a.HouseState=33";
                     break;
-                case (int)CS.HouseFilterTypes.NORMAL_RENT_H:
+                case (int)CS.HouseFilterTypes.RENTED:
                     strHouseUseSQL = " and (a.HouseUse=1 or a.HouseUse=2) and a.HouseState=33";
                     break;
                 case (int) CS.HouseFilterTypes.LOST:

@@ -54,7 +54,7 @@ namespace HouseAgentCS
             txtSumAmount.Enabled = false;
             txtSumFee.Enabled = false;
             //以前签约信息赋值
-            if (Flag == 1)
+            if (Flag == (int)CS.HouseMakeAdminTypes.ALTER_DEAL)
             {
                 dsPayment = SQLAssistant.Execute("SELECT ID,ContractDate FROM T_HouseContract where HouseID=" + HouseID + " order by ContractDate desc");
                 for (int i = 0; i < dsPayment.Tables[0].Rows.Count; i++)
@@ -68,7 +68,7 @@ namespace HouseAgentCS
                 }
                 this.Text="修改签约......";
             }
-            else if (Flag == 2)				//删除
+            else if (Flag == (int)CS.HouseMakeAdminTypes.DELETE_DEAL)				//删除
             {
                 dsPayment = SQLAssistant.Execute("SELECT ID,ContractDate FROM T_HouseContract where HouseID=" + HouseID + " order by ContractDate desc");
                 for (int i = 0; i < dsPayment.Tables[0].Rows.Count; i++)
@@ -176,7 +176,7 @@ namespace HouseAgentCS
                 }
                 else							//通过历史签约修改
                 {
-                    if (nFlag == 1)				//修改
+                    if (nFlag == (int)CS.HouseMakeAdminTypes.ALTER_DEAL)				//修改
                     {
                         DataSet dsData = SQLAssistant.Execute("SELECT Customer FROM T_HouseContract WHERE ID=" + strContractID);
                         string strCustomerID = dsData.Tables[0].Rows[0]["Customer"].ToString();
@@ -206,7 +206,7 @@ namespace HouseAgentCS
                         }
                         SQLAssistant.ExecuteTrans(strArray);
                     }
-                    else if (nFlag == 2)			//删除
+                    else if (nFlag == (int)CS.HouseMakeAdminTypes.DELETE_DEAL)			//删除
                     {
                         //删除交易客户
                         DataSet dsData = SQLAssistant.Execute("SELECT Customer FROM T_HouseContract WHERE ID=" + strContractID);

@@ -293,7 +293,7 @@ namespace HouseAgentCS
                 // The filter flag follows the order of the seven items in the house group: 0 all,
                 // 1 for sale, 2 for rent, 3 sold, 4 rented, 5 inactive, 6 kept. Keep the flags and
                 // the items in step when adding or moving an item.
-                frmHouseAdmin.SetFilterFlag(0);
+                frmHouseAdmin.SetFilterFlag((int)CS.HouseFilterTypes.ALL);
                 frmHouseAdmin.Show();
                 PanelMain.Controls.Add(frmHouseAdmin);
             }
@@ -303,7 +303,7 @@ namespace HouseAgentCS
                 frmHouseAdmin frmHouseAdmin = new frmHouseAdmin();
                 frmHouseAdmin.TopLevel = false;
                 frmHouseAdmin.Dock = DockStyle.Fill;
-                frmHouseAdmin.SetFilterFlag(1);
+                frmHouseAdmin.SetFilterFlag((int)CS.HouseFilterTypes.FOR_SALE);
                 frmHouseAdmin.Show();
                 PanelMain.Controls.Add(frmHouseAdmin);
             }
@@ -313,7 +313,7 @@ namespace HouseAgentCS
                 frmHouseAdmin frmHouseAdmin = new frmHouseAdmin();
                 frmHouseAdmin.TopLevel = false;
                 frmHouseAdmin.Dock = DockStyle.Fill;
-                frmHouseAdmin.SetFilterFlag(2);
+                frmHouseAdmin.SetFilterFlag((int)CS.HouseFilterTypes.FOR_RENT);
                 frmHouseAdmin.Show();
                 PanelMain.Controls.Add(frmHouseAdmin);
             }
@@ -323,7 +323,7 @@ namespace HouseAgentCS
                 frmHouseAdmin frmHouseAdmin = new frmHouseAdmin();
                 frmHouseAdmin.TopLevel = false;
                 frmHouseAdmin.Dock = DockStyle.Fill;
-                frmHouseAdmin.SetFilterFlag(3);
+                frmHouseAdmin.SetFilterFlag((int)CS.HouseFilterTypes.SOLD);
                 frmHouseAdmin.Show();
                 PanelMain.Controls.Add(frmHouseAdmin);
             }
@@ -333,7 +333,7 @@ namespace HouseAgentCS
                 frmHouseAdmin frmHouseAdmin = new frmHouseAdmin();
                 frmHouseAdmin.TopLevel = false;
                 frmHouseAdmin.Dock = DockStyle.Fill;
-                frmHouseAdmin.SetFilterFlag(4);
+                frmHouseAdmin.SetFilterFlag((int)CS.HouseFilterTypes.RENTED);
                 frmHouseAdmin.Show();
                 PanelMain.Controls.Add(frmHouseAdmin);
             }
@@ -343,7 +343,7 @@ namespace HouseAgentCS
                 frmHouseAdmin frmHouseAdmin = new frmHouseAdmin();
                 frmHouseAdmin.TopLevel = false;
                 frmHouseAdmin.Dock = DockStyle.Fill;
-                frmHouseAdmin.SetFilterFlag(5);
+                frmHouseAdmin.SetFilterFlag((int)CS.HouseFilterTypes.LOST);
                 frmHouseAdmin.Show();
                 PanelMain.Controls.Add(frmHouseAdmin);
             }
@@ -353,7 +353,7 @@ namespace HouseAgentCS
                 frmHouseAdmin frmHouseAdmin = new frmHouseAdmin();
                 frmHouseAdmin.TopLevel = false;
                 frmHouseAdmin.Dock = DockStyle.Fill;
-                frmHouseAdmin.SetFilterFlag(6);
+                frmHouseAdmin.SetFilterFlag((int)CS.HouseFilterTypes.KEEP);
                 frmHouseAdmin.Show();
                 PanelMain.Controls.Add(frmHouseAdmin);
             }
@@ -400,7 +400,7 @@ namespace HouseAgentCS
                 frmHouseAdmin.Dock = DockStyle.Fill;
                 // Clicking the house group header opens the same view as its first item, with flag
                 // 0.
-                frmHouseAdmin.SetFilterFlag(0);
+                frmHouseAdmin.SetFilterFlag((int)CS.HouseFilterTypes.ALL);
                 frmHouseAdmin.Show();
                 PanelMain.Controls.Add(frmHouseAdmin);
             }
