@@ -537,13 +537,13 @@ namespace HouseAgentCS
 		}
 		private void btnSave_Click(object sender, EventArgs e)
 		{
-			string text = "";
+			string strSQL = "";
 			if (this.EmployeeID == "")
 			{
 				// Sex, Degree and Marital are written unquoted as the T_BaseDetail ID stored in
 				// each item's DataValue. Dates are written quoted, as yyyy-MM-dd whatever the
 				// culture.
-				text = string.Concat(new string[]
+				strSQL = string.Concat(new string[]
 				{
 					"INSERT INTO T_Employee(Code,Name,Sex,IDCard,Degree,Marital,Telephone,MSN,QQ,BirthDate,NativePlace,EnterDate,Addr,[Memo])VALUES('",
 					Quote(this.txtCode.Text),
@@ -575,11 +575,11 @@ namespace HouseAgentCS
 					Quote(this.txtMemo.Text),
 					"');"
 				});
-				SQLAssistant.ExecuteNonQuery(text);
+				SQLAssistant.ExecuteNonQuery(strSQL);
 			}
 			else
 			{
-				text = string.Concat(new string[]
+				strSQL = string.Concat(new string[]
 				{
 					"UPDATE T_Employee SET Code='",
 					Quote(this.txtCode.Text),
@@ -612,11 +612,11 @@ namespace HouseAgentCS
 					"' WHERE ID=",
 					this.EmployeeID
 				});
-				SQLAssistant.ExecuteNonQuery(text);
+				SQLAssistant.ExecuteNonQuery(strSQL);
 			}
 			// Set explicitly so the caller reads OK after Close.
-			base.DialogResult = System.Windows.Forms.DialogResult.OK;
-			base.Close();
+			this.DialogResult = System.Windows.Forms.DialogResult.OK;
+			this.Close();
 		}
 		public void TransferWinFormValue(string strName, string strEmployeeID, DataTable dtEmployee)
 		{
@@ -637,7 +637,7 @@ namespace HouseAgentCS
 			{
 				this.cbDegree.Items.Add(dataSet.Tables[0].Rows[i]["ID"].ToString(), dataSet.Tables[0].Rows[i]["Name"].ToString());
 			}
-			int num = 0;
+			int index = 0;
 			// The caller's caption replaces the designer title.
 			this.Text = strName;
 			if (strEmployeeID != "")
@@ -646,21 +646,21 @@ namespace HouseAgentCS
 				this.txtCode.Text = dtEmployee.Rows[0]["Code"].ToString();
 				this.txtName.Text = dtEmployee.Rows[0]["Name"].ToString();
 				// When no item matches, the selection is left unchanged.
-				num = this.cbSex.FindString(dtEmployee.Rows[0]["Sex"].ToString());
-				if (num != -1)
+				index = this.cbSex.FindString(dtEmployee.Rows[0]["Sex"].ToString());
+				if (index != -1)
 				{
-					this.cbSex.SelectedIndex = num;
+					this.cbSex.SelectedIndex = index;
 				}
 				this.txtIDCard.Text = dtEmployee.Rows[0]["IDCard"].ToString();
-				num = this.cbDegree.FindString(dtEmployee.Rows[0]["Degree"].ToString());
-				if (num != -1)
+				index = this.cbDegree.FindString(dtEmployee.Rows[0]["Degree"].ToString());
+				if (index != -1)
 				{
-					this.cbDegree.SelectedIndex = num;
+					this.cbDegree.SelectedIndex = index;
 				}
-				num = this.cbMarital.FindString(dtEmployee.Rows[0]["Marital"].ToString());
-				if (num != -1)
+				index = this.cbMarital.FindString(dtEmployee.Rows[0]["Marital"].ToString());
+				if (index != -1)
 				{
-					this.cbMarital.SelectedIndex = num;
+					this.cbMarital.SelectedIndex = index;
 				}
 				this.txtTele.Text = dtEmployee.Rows[0]["Telephone"].ToString();
 				this.txtMSN.Text = dtEmployee.Rows[0]["MSN"].ToString();
@@ -701,7 +701,7 @@ namespace HouseAgentCS
 		/// </summary>
 		private void btnCancel_Click(object sender, EventArgs e)
 		{
-			base.Close();
+			this.Close();
 		}
 	}
 }

@@ -216,7 +216,7 @@ namespace HouseAgentCS
 		/// <summary>
 		/// 获取服务器参数
 		/// </summary>
-		private void ReadEMailParameterFromDB()
+		private void ReadEMailParameterFromSettings()
 		{
             strFrom = "feedback@mail.example";
             strHost = "smtp.yeah.net";
@@ -260,7 +260,7 @@ namespace HouseAgentCS
 			{
 				// Settings are reloaded on every send and overwrite the field initializers, so the
 				// client always uses port 25 with SSL on, never 465 with SSL off.
-				ReadEMailParameterFromDB();
+				ReadEMailParameterFromSettings();
 				System.Net.Mail.SmtpClient smtpClient = new System.Net.Mail.SmtpClient();
 				smtpClient.DeliveryMethod = System.Net.Mail.SmtpDeliveryMethod.Network;
 				smtpClient.Host = strHost;

@@ -78,9 +78,9 @@ namespace HouseAgentCS
             ds = SQLAssistant.Execute("SELECT AI_Name,AI_Code from T_AreaInfo,T_Options WHERE AI_Layer='4' AND AI_ParentCode=City AND AI_Name <>'市辖区'");
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 cbCity.Items.Add(ds.Tables[0].Rows[i]["AI_Code"].ToString(),ds.Tables[0].Rows[i]["AI_Name"].ToString());
-            // j holds each lookup's result in turn. -1 means no item matched, and the current
-            // selection is then left unchanged.
-            int j = 0;
+            // index holds each lookup's result in turn. -1 means no item matched, and the
+            // current selection is then left unchanged.
+            int index = 0;
 
             // The caption comes from the caller in both the new and the edit case.
             Text = strName;
@@ -100,26 +100,26 @@ namespace HouseAgentCS
 
                     // The consultant is matched by the text of the stored value. An unmatched or
                     // empty value leaves no consultant selected.
-                    j = cbPerson.FindStringExact(dtHouse.Rows[0]["Consultant"].ToString());
-                    if (j != -1)
-                        cbPerson.SelectedIndex = j;
+                    index = cbPerson.FindStringExact(dtHouse.Rows[0]["Consultant"].ToString());
+                    if (index != -1)
+                        cbPerson.SelectedIndex = index;
 
-                    j = cbHouseSrc.FindString(dtHouse.Rows[0]["HouseSrc"].ToString());
-                    if (j != -1)
-                        cbHouseSrc.SelectedIndex = j;
+                    index = cbHouseSrc.FindString(dtHouse.Rows[0]["HouseSrc"].ToString());
+                    if (index != -1)
+                        cbHouseSrc.SelectedIndex = index;
 
-                    j = cbHouseState.FindString(dtHouse.Rows[0]["HouseState"].ToString());
-                    if (j != -1)
-                        cbHouseState.SelectedIndex = j;
+                    index = cbHouseState.FindString(dtHouse.Rows[0]["HouseState"].ToString());
+                    if (index != -1)
+                        cbHouseState.SelectedIndex = index;
 
-                    j = cbCity.FindString(dtHouse.Rows[0]["City"].ToString());
-                    if (j != -1)
-                        cbCity.SelectedIndex = j;
+                    index = cbCity.FindString(dtHouse.Rows[0]["City"].ToString());
+                    if (index != -1)
+                        cbCity.SelectedIndex = index;
 
                     txtAddress.Text = dtHouse.Rows[0]["Address"].ToString();
-                    j = cbHouseType.FindStringExact(dtHouse.Rows[0]["HouseType"].ToString());
-                    if (j != -1)
-                        cbHouseType.SelectedIndex = j;
+                    index = cbHouseType.FindStringExact(dtHouse.Rows[0]["HouseType"].ToString());
+                    if (index != -1)
+                        cbHouseType.SelectedIndex = index;
 
                     txtArea.Value = dtHouse.Rows[0]["Area"].ToString();
                     txtFloor.Value = dtHouse.Rows[0]["Floor"].ToString();
@@ -128,18 +128,18 @@ namespace HouseAgentCS
                     // FormatException here.
                     txtPrice.Value = Convert.ToDecimal(dtHouse.Rows[0]["Price"].ToString());
 
-                    j = cbProperty.FindString(dtHouse.Rows[0]["Property"].ToString());
-                    if (j != -1)
-                        cbProperty.SelectedIndex = j;
+                    index = cbProperty.FindString(dtHouse.Rows[0]["Property"].ToString());
+                    if (index != -1)
+                        cbProperty.SelectedIndex = index;
                     txtBuildYear.Value = dtHouse.Rows[0]["BuildYear"].ToString();
 
-                    j = cbFitment.FindString(dtHouse.Rows[0]["Fitment"].ToString());
-                    if (j != -1)
-                        cbFitment.SelectedIndex = j;
+                    index = cbFitment.FindString(dtHouse.Rows[0]["Fitment"].ToString());
+                    if (index != -1)
+                        cbFitment.SelectedIndex = index;
 
-                    j = cbShareReq.FindString(dtHouse.Rows[0]["ShareReq"].ToString());
-                    if (j != -1)
-                        cbShareReq.SelectedIndex = j;
+                    index = cbShareReq.FindString(dtHouse.Rows[0]["ShareReq"].ToString());
+                    if (index != -1)
+                        cbShareReq.SelectedIndex = index;
 
                     txtRequire.Text = dtHouse.Rows[0]["TradeReq"].ToString();
                     txtHouseMemo.Text = dtHouse.Rows[0]["HouseDetail"].ToString();
@@ -229,9 +229,9 @@ namespace HouseAgentCS
 
                     // The fit-out choice is matched the same way as the house lookups. If nothing
                     // matches, cbFIInfo keeps no selection in this branch.
-                    j = cbFIInfo.FindString(dtFacility.Rows[0]["FIInfo"].ToString());
-                    if (j != -1)
-                        cbFIInfo.SelectedIndex = j;
+                    index = cbFIInfo.FindString(dtFacility.Rows[0]["FIInfo"].ToString());
+                    if (index != -1)
+                        cbFIInfo.SelectedIndex = index;
                     txtFISafe.Text = dtFacility.Rows[0]["FISafe"].ToString();
                     txtFIAirCond.Text = dtFacility.Rows[0]["FIAirCond"].ToString();
                     txtFIIntelliFacility.Text = dtFacility.Rows[0]["FIIntelliFacility"].ToString();
@@ -278,9 +278,9 @@ namespace HouseAgentCS
                 // selected.
                 if (cbPerson.Items.Count > 0)
                 {
-                    j = cbPerson.FindStringExact(GlobalParams.employee);
-                    if (j != -1)
-                        cbPerson.SelectedIndex = j;
+                    index = cbPerson.FindStringExact(GlobalParams.employee);
+                    if (index != -1)
+                        cbPerson.SelectedIndex = index;
                 }
                 if (cbCity.Items.Count > 0)
                     cbCity.SelectedIndex = 0;

@@ -24,7 +24,7 @@ namespace HouseAgentCS
 
         private void ultraToolbarsManager_ToolClick(object sender, ToolClickEventArgs e)
         {
-            string strSQL = "";
+            string strTrackID = "";
 
             switch (e.Tool.Key)
             {
@@ -66,10 +66,10 @@ namespace HouseAgentCS
                 case "TBDelete":
                     if (gvData.Rows.Count > 0 && gvData.SelectedRows.Count > 0)
                     {
-                        strSQL = gvData.SelectedRows[0].Cells["ID"].Value.ToString();
+                        strTrackID = gvData.SelectedRows[0].Cells["ID"].Value.ToString();
                         long trackID;
                         // An ID that does not parse deletes nothing, but the list still reloads.
-                        if (long.TryParse(strSQL, out trackID))
+                        if (long.TryParse(strTrackID, out trackID))
                         {
                             DBAssistant.SQLAssistant.ExecuteNonQuery("delete from T_HouseTrack where ID=" + trackID);
                         }
