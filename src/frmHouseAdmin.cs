@@ -680,7 +680,7 @@ namespace HouseAgentCS
             Infragistics.Win.UltraWinToolbars.ButtonTool ButtonTool23 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TBHouseTrackNew");
             Infragistics.Win.UltraWinToolbars.ButtonTool ButtonTool24 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TBHouseTrackEdit");
             Infragistics.Win.UltraWinToolbars.ButtonTool ButtonTool25 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TBHouseMakeDel");
-            this.panelEmployeeMain = new System.Windows.Forms.Panel();
+            this.panelHouseMain = new System.Windows.Forms.Panel();
             this.gvData = new System.Windows.Forms.DataGridView();
             this.gcHouseNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.gcHouseType = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -695,24 +695,24 @@ namespace HouseAgentCS
             this.gcHouseID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.gcFacilityID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.gcCustomerID = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Top = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this._frmHouseAdmin_Toolbars_Dock_Area_Top = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
             this.ultraToolbarsManager = new Infragistics.Win.UltraWinToolbars.UltraToolbarsManager(this.components);
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Bottom = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Left = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Right = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
-            this.panelEmployeeMain.SuspendLayout();
+            this._frmHouseAdmin_Toolbars_Dock_Area_Bottom = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this._frmHouseAdmin_Toolbars_Dock_Area_Left = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this._frmHouseAdmin_Toolbars_Dock_Area_Right = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this.panelHouseMain.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gvData)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraToolbarsManager)).BeginInit();
             this.SuspendLayout();
             // 
-            // panelEmployeeMain
+            // panelHouseMain
             // 
-            this.panelEmployeeMain.Controls.Add(this.gvData);
-            this.panelEmployeeMain.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.panelEmployeeMain.Location = new System.Drawing.Point(0, 111);
-            this.panelEmployeeMain.Name = "panelEmployeeMain";
-            this.panelEmployeeMain.Size = new System.Drawing.Size(983, 414);
-            this.panelEmployeeMain.TabIndex = 11;
+            this.panelHouseMain.Controls.Add(this.gvData);
+            this.panelHouseMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelHouseMain.Location = new System.Drawing.Point(0, 111);
+            this.panelHouseMain.Name = "panelHouseMain";
+            this.panelHouseMain.Size = new System.Drawing.Size(983, 414);
+            this.panelHouseMain.TabIndex = 11;
             // 
             // gvData
             // 
@@ -841,16 +841,16 @@ namespace HouseAgentCS
             this.gcCustomerID.Name = "gcCustomerID";
             this.gcCustomerID.Visible = false;
             // 
-            // _frmEmployeeAdmin_Toolbars_Dock_Area_Top
+            // _frmHouseAdmin_Toolbars_Dock_Area_Top
             // 
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Top.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Top.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Top.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Top;
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Top.ForeColor = System.Drawing.SystemColors.ControlText;
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Top.Location = new System.Drawing.Point(0, 0);
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Top.Name = "_frmEmployeeAdmin_Toolbars_Dock_Area_Top";
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Top.Size = new System.Drawing.Size(983, 111);
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Top.ToolbarsManager = this.ultraToolbarsManager;
+            this._frmHouseAdmin_Toolbars_Dock_Area_Top.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+            this._frmHouseAdmin_Toolbars_Dock_Area_Top.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
+            this._frmHouseAdmin_Toolbars_Dock_Area_Top.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Top;
+            this._frmHouseAdmin_Toolbars_Dock_Area_Top.ForeColor = System.Drawing.SystemColors.ControlText;
+            this._frmHouseAdmin_Toolbars_Dock_Area_Top.Location = new System.Drawing.Point(0, 0);
+            this._frmHouseAdmin_Toolbars_Dock_Area_Top.Name = "_frmHouseAdmin_Toolbars_Dock_Area_Top";
+            this._frmHouseAdmin_Toolbars_Dock_Area_Top.Size = new System.Drawing.Size(983, 111);
+            this._frmHouseAdmin_Toolbars_Dock_Area_Top.ToolbarsManager = this.ultraToolbarsManager;
             // 
             // ultraToolbarsManager
             // 
@@ -1016,49 +1016,49 @@ namespace HouseAgentCS
             ButtonTool25});
             this.ultraToolbarsManager.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.ultraToolbarsManager_ToolClick);
             // 
-            // _frmEmployeeAdmin_Toolbars_Dock_Area_Bottom
+            // _frmHouseAdmin_Toolbars_Dock_Area_Bottom
             // 
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Bottom.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Bottom.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Bottom.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Bottom;
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Bottom.ForeColor = System.Drawing.SystemColors.ControlText;
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Bottom.Location = new System.Drawing.Point(0, 525);
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Bottom.Name = "_frmEmployeeAdmin_Toolbars_Dock_Area_Bottom";
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Bottom.Size = new System.Drawing.Size(983, 0);
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Bottom.ToolbarsManager = this.ultraToolbarsManager;
+            this._frmHouseAdmin_Toolbars_Dock_Area_Bottom.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+            this._frmHouseAdmin_Toolbars_Dock_Area_Bottom.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
+            this._frmHouseAdmin_Toolbars_Dock_Area_Bottom.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Bottom;
+            this._frmHouseAdmin_Toolbars_Dock_Area_Bottom.ForeColor = System.Drawing.SystemColors.ControlText;
+            this._frmHouseAdmin_Toolbars_Dock_Area_Bottom.Location = new System.Drawing.Point(0, 525);
+            this._frmHouseAdmin_Toolbars_Dock_Area_Bottom.Name = "_frmHouseAdmin_Toolbars_Dock_Area_Bottom";
+            this._frmHouseAdmin_Toolbars_Dock_Area_Bottom.Size = new System.Drawing.Size(983, 0);
+            this._frmHouseAdmin_Toolbars_Dock_Area_Bottom.ToolbarsManager = this.ultraToolbarsManager;
             // 
-            // _frmEmployeeAdmin_Toolbars_Dock_Area_Left
+            // _frmHouseAdmin_Toolbars_Dock_Area_Left
             // 
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Left.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Left.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Left.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Left;
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Left.ForeColor = System.Drawing.SystemColors.ControlText;
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Left.Location = new System.Drawing.Point(0, 111);
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Left.Name = "_frmEmployeeAdmin_Toolbars_Dock_Area_Left";
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Left.Size = new System.Drawing.Size(0, 414);
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Left.ToolbarsManager = this.ultraToolbarsManager;
+            this._frmHouseAdmin_Toolbars_Dock_Area_Left.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+            this._frmHouseAdmin_Toolbars_Dock_Area_Left.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
+            this._frmHouseAdmin_Toolbars_Dock_Area_Left.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Left;
+            this._frmHouseAdmin_Toolbars_Dock_Area_Left.ForeColor = System.Drawing.SystemColors.ControlText;
+            this._frmHouseAdmin_Toolbars_Dock_Area_Left.Location = new System.Drawing.Point(0, 111);
+            this._frmHouseAdmin_Toolbars_Dock_Area_Left.Name = "_frmHouseAdmin_Toolbars_Dock_Area_Left";
+            this._frmHouseAdmin_Toolbars_Dock_Area_Left.Size = new System.Drawing.Size(0, 414);
+            this._frmHouseAdmin_Toolbars_Dock_Area_Left.ToolbarsManager = this.ultraToolbarsManager;
             // 
-            // _frmEmployeeAdmin_Toolbars_Dock_Area_Right
+            // _frmHouseAdmin_Toolbars_Dock_Area_Right
             // 
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Right.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Right.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Right.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Right;
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Right.ForeColor = System.Drawing.SystemColors.ControlText;
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Right.Location = new System.Drawing.Point(983, 111);
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Right.Name = "_frmEmployeeAdmin_Toolbars_Dock_Area_Right";
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Right.Size = new System.Drawing.Size(0, 414);
-            this._frmEmployeeAdmin_Toolbars_Dock_Area_Right.ToolbarsManager = this.ultraToolbarsManager;
+            this._frmHouseAdmin_Toolbars_Dock_Area_Right.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+            this._frmHouseAdmin_Toolbars_Dock_Area_Right.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
+            this._frmHouseAdmin_Toolbars_Dock_Area_Right.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Right;
+            this._frmHouseAdmin_Toolbars_Dock_Area_Right.ForeColor = System.Drawing.SystemColors.ControlText;
+            this._frmHouseAdmin_Toolbars_Dock_Area_Right.Location = new System.Drawing.Point(983, 111);
+            this._frmHouseAdmin_Toolbars_Dock_Area_Right.Name = "_frmHouseAdmin_Toolbars_Dock_Area_Right";
+            this._frmHouseAdmin_Toolbars_Dock_Area_Right.Size = new System.Drawing.Size(0, 414);
+            this._frmHouseAdmin_Toolbars_Dock_Area_Right.ToolbarsManager = this.ultraToolbarsManager;
             // 
             // frmHouseAdmin
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(983, 525);
-            this.Controls.Add(this.panelEmployeeMain);
-            this.Controls.Add(this._frmEmployeeAdmin_Toolbars_Dock_Area_Left);
-            this.Controls.Add(this._frmEmployeeAdmin_Toolbars_Dock_Area_Right);
-            this.Controls.Add(this._frmEmployeeAdmin_Toolbars_Dock_Area_Top);
-            this.Controls.Add(this._frmEmployeeAdmin_Toolbars_Dock_Area_Bottom);
+            this.Controls.Add(this.panelHouseMain);
+            this.Controls.Add(this._frmHouseAdmin_Toolbars_Dock_Area_Left);
+            this.Controls.Add(this._frmHouseAdmin_Toolbars_Dock_Area_Right);
+            this.Controls.Add(this._frmHouseAdmin_Toolbars_Dock_Area_Top);
+            this.Controls.Add(this._frmHouseAdmin_Toolbars_Dock_Area_Bottom);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -1067,7 +1067,7 @@ namespace HouseAgentCS
             this.ShowInTaskbar = false;
             this.Text = "frmHouseAdmin";
             this.Load += new System.EventHandler(this.frmHouseAdmin_Load);
-            this.panelEmployeeMain.ResumeLayout(false);
+            this.panelHouseMain.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.gvData)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraToolbarsManager)).EndInit();
             this.ResumeLayout(false);
@@ -1075,12 +1075,12 @@ namespace HouseAgentCS
         }
         #endregion
 
-        private System.Windows.Forms.Panel panelEmployeeMain;
+        private System.Windows.Forms.Panel panelHouseMain;
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsManager ultraToolbarsManager;
-        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmEmployeeAdmin_Toolbars_Dock_Area_Left;
-        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmEmployeeAdmin_Toolbars_Dock_Area_Right;
-        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmEmployeeAdmin_Toolbars_Dock_Area_Top;
-        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmEmployeeAdmin_Toolbars_Dock_Area_Bottom;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmHouseAdmin_Toolbars_Dock_Area_Left;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmHouseAdmin_Toolbars_Dock_Area_Right;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmHouseAdmin_Toolbars_Dock_Area_Top;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmHouseAdmin_Toolbars_Dock_Area_Bottom;
 
         private System.Windows.Forms.DataGridView gvData;
         private System.Windows.Forms.DataGridViewTextBoxColumn gcHouseNo;

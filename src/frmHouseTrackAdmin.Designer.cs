@@ -25,33 +25,33 @@ namespace HouseAgentCS
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool4 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TBEdit");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool5 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TBDelete");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool6 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TBNew");
-            this.frmContractTemplate_Fill_Panel = new Infragistics.Win.Misc.UltraPanel();
+            this.frmHouseTrackAdmin_Fill_Panel = new Infragistics.Win.Misc.UltraPanel();
             this.gvData = new System.Windows.Forms.DataGridView();
-            this._frmContractTemplate_Toolbars_Dock_Area_Left = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
-            this._frmContractTemplate_Toolbars_Dock_Area_Right = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
-            this._frmContractTemplate_Toolbars_Dock_Area_Top = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
-            this._frmContractTemplate_Toolbars_Dock_Area_Bottom = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Left = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Right = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Top = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Bottom = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
             this.ultraToolbarsManager = new Infragistics.Win.UltraWinToolbars.UltraToolbarsManager(this.components);
             this.EmployeeName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.TrackTime = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.TrackContent = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.EmployeeID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.frmContractTemplate_Fill_Panel.ClientArea.SuspendLayout();
-            this.frmContractTemplate_Fill_Panel.SuspendLayout();
+            this.frmHouseTrackAdmin_Fill_Panel.ClientArea.SuspendLayout();
+            this.frmHouseTrackAdmin_Fill_Panel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gvData)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraToolbarsManager)).BeginInit();
             this.SuspendLayout();
             // 
-            // frmContractTemplate_Fill_Panel
+            // frmHouseTrackAdmin_Fill_Panel
             // 
-            this.frmContractTemplate_Fill_Panel.ClientArea.Controls.Add(this.gvData);
-            this.frmContractTemplate_Fill_Panel.Cursor = System.Windows.Forms.Cursors.Default;
-            this.frmContractTemplate_Fill_Panel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.frmContractTemplate_Fill_Panel.Location = new System.Drawing.Point(8, 61);
-            this.frmContractTemplate_Fill_Panel.Name = "frmContractTemplate_Fill_Panel";
-            this.frmContractTemplate_Fill_Panel.Size = new System.Drawing.Size(618, 317);
-            this.frmContractTemplate_Fill_Panel.TabIndex = 0;
+            this.frmHouseTrackAdmin_Fill_Panel.ClientArea.Controls.Add(this.gvData);
+            this.frmHouseTrackAdmin_Fill_Panel.Cursor = System.Windows.Forms.Cursors.Default;
+            this.frmHouseTrackAdmin_Fill_Panel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.frmHouseTrackAdmin_Fill_Panel.Location = new System.Drawing.Point(8, 61);
+            this.frmHouseTrackAdmin_Fill_Panel.Name = "frmHouseTrackAdmin_Fill_Panel";
+            this.frmHouseTrackAdmin_Fill_Panel.Size = new System.Drawing.Size(618, 317);
+            this.frmHouseTrackAdmin_Fill_Panel.TabIndex = 0;
             // 
             // gvData
             // 
@@ -92,52 +92,52 @@ namespace HouseAgentCS
             this.gvData.Size = new System.Drawing.Size(618, 317);
             this.gvData.TabIndex = 0;
             // 
-            // _frmContractTemplate_Toolbars_Dock_Area_Left
+            // _frmHouseTrackAdmin_Toolbars_Dock_Area_Left
             // 
-            this._frmContractTemplate_Toolbars_Dock_Area_Left.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
-            this._frmContractTemplate_Toolbars_Dock_Area_Left.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
-            this._frmContractTemplate_Toolbars_Dock_Area_Left.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Left;
-            this._frmContractTemplate_Toolbars_Dock_Area_Left.ForeColor = System.Drawing.SystemColors.ControlText;
-            this._frmContractTemplate_Toolbars_Dock_Area_Left.InitialResizeAreaExtent = 8;
-            this._frmContractTemplate_Toolbars_Dock_Area_Left.Location = new System.Drawing.Point(0, 61);
-            this._frmContractTemplate_Toolbars_Dock_Area_Left.Name = "_frmContractTemplate_Toolbars_Dock_Area_Left";
-            this._frmContractTemplate_Toolbars_Dock_Area_Left.Size = new System.Drawing.Size(8, 317);
-            this._frmContractTemplate_Toolbars_Dock_Area_Left.ToolbarsManager = this.ultraToolbarsManager;
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Left.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Left.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Left.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Left;
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Left.ForeColor = System.Drawing.SystemColors.ControlText;
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Left.InitialResizeAreaExtent = 8;
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Left.Location = new System.Drawing.Point(0, 61);
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Left.Name = "_frmHouseTrackAdmin_Toolbars_Dock_Area_Left";
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Left.Size = new System.Drawing.Size(8, 317);
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Left.ToolbarsManager = this.ultraToolbarsManager;
             // 
-            // _frmContractTemplate_Toolbars_Dock_Area_Right
+            // _frmHouseTrackAdmin_Toolbars_Dock_Area_Right
             // 
-            this._frmContractTemplate_Toolbars_Dock_Area_Right.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
-            this._frmContractTemplate_Toolbars_Dock_Area_Right.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
-            this._frmContractTemplate_Toolbars_Dock_Area_Right.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Right;
-            this._frmContractTemplate_Toolbars_Dock_Area_Right.ForeColor = System.Drawing.SystemColors.ControlText;
-            this._frmContractTemplate_Toolbars_Dock_Area_Right.InitialResizeAreaExtent = 8;
-            this._frmContractTemplate_Toolbars_Dock_Area_Right.Location = new System.Drawing.Point(626, 61);
-            this._frmContractTemplate_Toolbars_Dock_Area_Right.Name = "_frmContractTemplate_Toolbars_Dock_Area_Right";
-            this._frmContractTemplate_Toolbars_Dock_Area_Right.Size = new System.Drawing.Size(8, 317);
-            this._frmContractTemplate_Toolbars_Dock_Area_Right.ToolbarsManager = this.ultraToolbarsManager;
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Right.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Right.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Right.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Right;
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Right.ForeColor = System.Drawing.SystemColors.ControlText;
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Right.InitialResizeAreaExtent = 8;
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Right.Location = new System.Drawing.Point(626, 61);
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Right.Name = "_frmHouseTrackAdmin_Toolbars_Dock_Area_Right";
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Right.Size = new System.Drawing.Size(8, 317);
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Right.ToolbarsManager = this.ultraToolbarsManager;
             // 
-            // _frmContractTemplate_Toolbars_Dock_Area_Top
+            // _frmHouseTrackAdmin_Toolbars_Dock_Area_Top
             // 
-            this._frmContractTemplate_Toolbars_Dock_Area_Top.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
-            this._frmContractTemplate_Toolbars_Dock_Area_Top.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
-            this._frmContractTemplate_Toolbars_Dock_Area_Top.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Top;
-            this._frmContractTemplate_Toolbars_Dock_Area_Top.ForeColor = System.Drawing.SystemColors.ControlText;
-            this._frmContractTemplate_Toolbars_Dock_Area_Top.Location = new System.Drawing.Point(0, 0);
-            this._frmContractTemplate_Toolbars_Dock_Area_Top.Name = "_frmContractTemplate_Toolbars_Dock_Area_Top";
-            this._frmContractTemplate_Toolbars_Dock_Area_Top.Size = new System.Drawing.Size(634, 61);
-            this._frmContractTemplate_Toolbars_Dock_Area_Top.ToolbarsManager = this.ultraToolbarsManager;
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Top.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Top.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Top.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Top;
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Top.ForeColor = System.Drawing.SystemColors.ControlText;
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Top.Location = new System.Drawing.Point(0, 0);
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Top.Name = "_frmHouseTrackAdmin_Toolbars_Dock_Area_Top";
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Top.Size = new System.Drawing.Size(634, 61);
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Top.ToolbarsManager = this.ultraToolbarsManager;
             // 
-            // _frmContractTemplate_Toolbars_Dock_Area_Bottom
+            // _frmHouseTrackAdmin_Toolbars_Dock_Area_Bottom
             // 
-            this._frmContractTemplate_Toolbars_Dock_Area_Bottom.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
-            this._frmContractTemplate_Toolbars_Dock_Area_Bottom.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
-            this._frmContractTemplate_Toolbars_Dock_Area_Bottom.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Bottom;
-            this._frmContractTemplate_Toolbars_Dock_Area_Bottom.ForeColor = System.Drawing.SystemColors.ControlText;
-            this._frmContractTemplate_Toolbars_Dock_Area_Bottom.InitialResizeAreaExtent = 8;
-            this._frmContractTemplate_Toolbars_Dock_Area_Bottom.Location = new System.Drawing.Point(0, 378);
-            this._frmContractTemplate_Toolbars_Dock_Area_Bottom.Name = "_frmContractTemplate_Toolbars_Dock_Area_Bottom";
-            this._frmContractTemplate_Toolbars_Dock_Area_Bottom.Size = new System.Drawing.Size(634, 8);
-            this._frmContractTemplate_Toolbars_Dock_Area_Bottom.ToolbarsManager = this.ultraToolbarsManager;
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Bottom.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Bottom.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Bottom.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Bottom;
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Bottom.ForeColor = System.Drawing.SystemColors.ControlText;
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Bottom.InitialResizeAreaExtent = 8;
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Bottom.Location = new System.Drawing.Point(0, 378);
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Bottom.Name = "_frmHouseTrackAdmin_Toolbars_Dock_Area_Bottom";
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Bottom.Size = new System.Drawing.Size(634, 8);
+            this._frmHouseTrackAdmin_Toolbars_Dock_Area_Bottom.ToolbarsManager = this.ultraToolbarsManager;
             // 
             // ultraToolbarsManager
             // 
@@ -222,11 +222,11 @@ namespace HouseAgentCS
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(634, 386);
-            this.Controls.Add(this.frmContractTemplate_Fill_Panel);
-            this.Controls.Add(this._frmContractTemplate_Toolbars_Dock_Area_Left);
-            this.Controls.Add(this._frmContractTemplate_Toolbars_Dock_Area_Right);
-            this.Controls.Add(this._frmContractTemplate_Toolbars_Dock_Area_Top);
-            this.Controls.Add(this._frmContractTemplate_Toolbars_Dock_Area_Bottom);
+            this.Controls.Add(this.frmHouseTrackAdmin_Fill_Panel);
+            this.Controls.Add(this._frmHouseTrackAdmin_Toolbars_Dock_Area_Left);
+            this.Controls.Add(this._frmHouseTrackAdmin_Toolbars_Dock_Area_Right);
+            this.Controls.Add(this._frmHouseTrackAdmin_Toolbars_Dock_Area_Top);
+            this.Controls.Add(this._frmHouseTrackAdmin_Toolbars_Dock_Area_Bottom);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "frmHouseTrackAdmin";
@@ -235,8 +235,8 @@ namespace HouseAgentCS
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "跟进管理";
             this.Load += new System.EventHandler(this.frmHouseTrackAdmin_Load);
-            this.frmContractTemplate_Fill_Panel.ClientArea.ResumeLayout(false);
-            this.frmContractTemplate_Fill_Panel.ResumeLayout(false);
+            this.frmHouseTrackAdmin_Fill_Panel.ClientArea.ResumeLayout(false);
+            this.frmHouseTrackAdmin_Fill_Panel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.gvData)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraToolbarsManager)).EndInit();
             this.ResumeLayout(false);
@@ -244,11 +244,11 @@ namespace HouseAgentCS
         }
 
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsManager ultraToolbarsManager;
-        private Infragistics.Win.Misc.UltraPanel frmContractTemplate_Fill_Panel;
-        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmContractTemplate_Toolbars_Dock_Area_Left;
-        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmContractTemplate_Toolbars_Dock_Area_Right;
-        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmContractTemplate_Toolbars_Dock_Area_Top;
-        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmContractTemplate_Toolbars_Dock_Area_Bottom;
+        private Infragistics.Win.Misc.UltraPanel frmHouseTrackAdmin_Fill_Panel;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmHouseTrackAdmin_Toolbars_Dock_Area_Left;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmHouseTrackAdmin_Toolbars_Dock_Area_Right;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmHouseTrackAdmin_Toolbars_Dock_Area_Top;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmHouseTrackAdmin_Toolbars_Dock_Area_Bottom;
         private System.Windows.Forms.DataGridView gvData;
         private System.Windows.Forms.DataGridViewTextBoxColumn EmployeeName;
         private System.Windows.Forms.DataGridViewTextBoxColumn TrackTime;
