@@ -414,16 +414,12 @@ namespace HouseAgentCS
 			}
 			int intIndex = gvData.CurrentRow.Index;
 			string strID;
-			string strName;
 			string strOrder;
 			strID = gvData.CurrentRow.Cells["gvDataID"].Value.ToString();
-			strName = gvData.CurrentRow.Cells["gvDataName"].Value.ToString();
 			strOrder = gvData.CurrentRow.Cells["COrder"].Value.ToString();
 			string strPID;
-			string strPName;
 			string strPOrder;
 			strPID = gvData.Rows[intIndex - 1].Cells["gvDataID"].Value.ToString();
-			strPName = gvData.Rows[intIndex - 1].Cells["gvDataName"].Value.ToString();
 			strPOrder = gvData.Rows[intIndex - 1].Cells["COrder"].Value.ToString();
 			// Both updates exchange the two rows' COrder values. For example, if the row above has
 			// 3 and this row has 5, this row gets 3 and the one above gets 5. Both updates must
@@ -453,16 +449,12 @@ namespace HouseAgentCS
 			}
 			int intIndex = gvData.CurrentRow.Index;
 			string strID;
-			string strName;
 			string strOrder;
 			strID = gvData.CurrentRow.Cells["gvDataID"].Value.ToString();
-			strName = gvData.CurrentRow.Cells["gvDataName"].Value.ToString();
 			strOrder = gvData.CurrentRow.Cells["COrder"].Value.ToString();
 			string strPID;
-			string strPName;
 			string strPOrder;
 			strPID = gvData.Rows[intIndex + 1].Cells["gvDataID"].Value.ToString();
-			strPName = gvData.Rows[intIndex + 1].Cells["gvDataName"].Value.ToString();
 			strPOrder = gvData.Rows[intIndex + 1].Cells["COrder"].Value.ToString();
 			// Same swap as moving up, but with the row below. The moved row ends up at intIndex +
 			// 1 after the reload.

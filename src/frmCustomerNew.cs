@@ -1491,7 +1491,6 @@ namespace HouseAgentCS
             s = System.DateTime.Now.Second;
             m = System.DateTime.Now.Minute;
             ms = System.DateTime.Now.Millisecond;
-            code = null;
             code = d.ToString();
             if (M < 10) { code = code + "0" + M.ToString(); } else { code = code + M.ToString(); }
             if (y < 10) { code = code + "0" + y.ToString(); } else { code = code + y.ToString(); }

@@ -109,7 +109,6 @@ namespace HouseAgentCS
             second = DateTime.Now.Second;
             minute = DateTime.Now.Minute;
             millisec = DateTime.Now.Millisecond;
-            strStand = null;
 
             strStand = nowDay.ToString();
             if (nowMonth < 10)		//月份小于10,补一个0
