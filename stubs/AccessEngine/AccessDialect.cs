@@ -1,6 +1,6 @@
 // Stand-in for the Microsoft Access (Jet) database engine, which cannot be had here.
 // HouseAgent.mdb is an SQLite file; SQLAssistant hands every statement to ToSQLite, which
-// rewrites only the Access forms that the program's given SQL uses and SQLite does not take:
+// rewrites only the Access forms that the program's SQL uses and SQLite does not take:
 // @@IDENTITY, SELECT TOP n, CInt(x), and CStr(..)+'/'+CStr(..) string concatenation.
 using System;
 using System.Text.RegularExpressions;

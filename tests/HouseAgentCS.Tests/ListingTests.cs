@@ -10,7 +10,7 @@ using Xunit;
 
 namespace HouseAgentCS.Tests
 {
-    // The listing jobs of frmHouseAdmin's toolbar, each run through the forms it opens.
+    // The listing actions of frmHouseAdmin's toolbar, each run through the forms it opens.
     public class ListingTests : IDisposable
     {
         private readonly frmHouseAdmin admin;

@@ -80,7 +80,7 @@ namespace HouseAgentCS.Tests
         [Fact]
         public void BackupCopiesTheDatabaseAndRestoreBringsItBack()
         {
-            string bak = Path.Combine(Path.GetTempPath(), "issue5-backup.mdb");
+            string bak = Path.Combine(Path.GetTempPath(), "HouseAgent-backup.mdb");
             File.Delete(bak);
             SQLAssistant.Execute("SELECT ID FROM T_Group");
             List<string> texts = new List<string>();
