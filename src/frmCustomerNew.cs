@@ -16,7 +16,7 @@ using DBAssistant;
 namespace HouseAgentCS
 {
 	/// <summary>
-	/// Summary description for Form1.
+	/// Summary description for frmCustomerNew.
 	/// </summary>
 	public class frmCustomerNew : System.Windows.Forms.Form
 	{

@@ -156,7 +156,7 @@ namespace HouseAgentCS
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool72 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TBINDEXBUYSRV");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool73 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TBSYSRestore");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool74 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TBSYSBackup");
-            this.Form1_Fill_Panel = new System.Windows.Forms.Panel();
+            this.frmMain_Fill_Panel = new System.Windows.Forms.Panel();
             this.PanelMain = new System.Windows.Forms.Panel();
             this.ultraSplitter1 = new Infragistics.Win.Misc.UltraSplitter();
             this.ultraExplorerBar = new Infragistics.Win.UltraWinExplorerBar.UltraExplorerBar();
@@ -167,24 +167,24 @@ namespace HouseAgentCS
             this._frmMain_Toolbars_Dock_Area_Top = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
             this._frmMain_Toolbars_Dock_Area_Bottom = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
             this.timerCurrentTime = new System.Windows.Forms.Timer(this.components);
-            this.Form1_Fill_Panel.SuspendLayout();
+            this.frmMain_Fill_Panel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ultraExplorerBar)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraStatusBar)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraToolbarsManager)).BeginInit();
             this.SuspendLayout();
             // 
-            // Form1_Fill_Panel
+            // frmMain_Fill_Panel
             // 
-            this.Form1_Fill_Panel.Controls.Add(this.PanelMain);
-            this.Form1_Fill_Panel.Controls.Add(this.ultraSplitter1);
-            this.Form1_Fill_Panel.Controls.Add(this.ultraExplorerBar);
-            this.Form1_Fill_Panel.Controls.Add(this.ultraStatusBar);
-            this.Form1_Fill_Panel.Cursor = System.Windows.Forms.Cursors.Default;
-            this.Form1_Fill_Panel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.Form1_Fill_Panel.Location = new System.Drawing.Point(8, 189);
-            this.Form1_Fill_Panel.Name = "Form1_Fill_Panel";
-            this.Form1_Fill_Panel.Size = new System.Drawing.Size(1132, 519);
-            this.Form1_Fill_Panel.TabIndex = 0;
+            this.frmMain_Fill_Panel.Controls.Add(this.PanelMain);
+            this.frmMain_Fill_Panel.Controls.Add(this.ultraSplitter1);
+            this.frmMain_Fill_Panel.Controls.Add(this.ultraExplorerBar);
+            this.frmMain_Fill_Panel.Controls.Add(this.ultraStatusBar);
+            this.frmMain_Fill_Panel.Cursor = System.Windows.Forms.Cursors.Default;
+            this.frmMain_Fill_Panel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.frmMain_Fill_Panel.Location = new System.Drawing.Point(8, 189);
+            this.frmMain_Fill_Panel.Name = "frmMain_Fill_Panel";
+            this.frmMain_Fill_Panel.Size = new System.Drawing.Size(1132, 519);
+            this.frmMain_Fill_Panel.TabIndex = 0;
             // 
             // PanelMain
             // 
@@ -604,7 +604,7 @@ namespace HouseAgentCS
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1148, 716);
-            this.Controls.Add(this.Form1_Fill_Panel);
+            this.Controls.Add(this.frmMain_Fill_Panel);
             this.Controls.Add(this._frmMain_Toolbars_Dock_Area_Left);
             this.Controls.Add(this._frmMain_Toolbars_Dock_Area_Right);
             this.Controls.Add(this._frmMain_Toolbars_Dock_Area_Top);
@@ -613,7 +613,7 @@ namespace HouseAgentCS
             this.Text = "云帆房产中介管理系统单机版V1.2";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.frmMain_Load);
-            this.Form1_Fill_Panel.ResumeLayout(false);
+            this.frmMain_Fill_Panel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraExplorerBar)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraStatusBar)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraToolbarsManager)).EndInit();
@@ -623,7 +623,7 @@ namespace HouseAgentCS
 
         #endregion
 
-        private System.Windows.Forms.Panel Form1_Fill_Panel;
+        private System.Windows.Forms.Panel frmMain_Fill_Panel;
         private Infragistics.Win.UltraWinStatusBar.UltraStatusBar ultraStatusBar;
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsManager ultraToolbarsManager;
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmMain_Toolbars_Dock_Area_Left;
